@@ -1,0 +1,30 @@
+using HomeControl.Constants;
+
+namespace HomeControl.GeneralHelper
+{
+    public class HomeControlEdition
+    {
+        #region Fields
+
+        public int GroupLimit { get; } = 2;
+
+        public int IoTModulesLimit { get; } = 1;
+        #endregion
+
+        #region Methods
+
+        public Enumerations.HomeControlEditionsEnum GetEdition()
+        {
+
+            int registryEdition = new RegistryMethods().GetProgramEditionValue();
+            Enumerations.HomeControlEditionsEnum FullVersion = Enumerations.HomeControlEditionsEnum.Basic;
+
+            if (registryEdition == (int)Enumerations.HomeControlEditionsEnum.Full)
+            {
+                FullVersion = Enumerations.HomeControlEditionsEnum.Full;
+            }
+            return FullVersion;
+        }
+        #endregion
+    }
+}

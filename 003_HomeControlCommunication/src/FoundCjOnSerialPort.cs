@@ -1,0 +1,135 @@
+using FTD2XX_NET;
+using HomeControl.GeneralHelper;
+using System;
+using System.IO.Ports;
+
+namespace HomeControl.Communication
+{
+    public static class FoundCjOnSerialPort
+    {
+        /// <summary>
+        /// Every call to SerialPortCj overwrites this value.
+        /// </summary>
+        public static bool mSerialPortfound = false;
+
+        const string cmDeviceDescription = "QUAMEMEX_PH_CJ_USB";
+
+        /// <summary>
+        /// vyhled port na kterým je pøipojená Control J. - v pøípadì nálezu je do SerialPort.PortName uložena hodnota COM portu
+        /// </summary>
+        public static void SerialPortCj()
+        {
+            try
+            {
+                FTDI myFtdiDevice = new FTDI();
+                uint ftdiDeviceCount = 0;
+                myFtdiDevice.GetNumberOfDevices(ref ftdiDeviceCount);
+
+                // The unit is matched only by its device description, so a unit reporting a
+                // different description is not found even if its COM port is listed.
+                if (myFtdiDevice.OpenByDescription(cmDeviceDescription) == FTDI.FT_STATUS.FT_OK)
+                {
+                    string frmCOMPortName;
+                    myFtdiDevice.GetCOMPort(out frmCOMPortName);
+                    SerialComm.mSerialPort.PortName = frmCOMPortName;
+                    ObecneVar.textProStatusBar = LanguageMethods.GetStringFromResource("TextProStatusBar_PripojteSeStiskemPripojit");
+                    mSerialPortfound = true;
+                }
+                else
+                {
+                    mSerialPortfound = false;
+                    // The port count picks the message: ports exist but the unit is absent, or
+                    // there is no serial port at all.
+                    if (SerialPortCount() > 0)
+                    {
+                        ObecneVar.textProStatusBar = LanguageMethods.GetStringFromResource("TextProStatusBar_CjNebylaNalezena");
+                    }
+                    else
+                    {
+                        ObecneVar.textProStatusBar = LanguageMethods.GetStringFromResource("TextProStatusBar_SerialPortNebylNalezen");
+                        // The port object is cleared only when no serial port exists at all. When
+                        // ports exist but the unit is not among them, the previous port object and
+                        // its name are kept.
+                        SerialComm.mSerialPort = null;
+                    }
+                }
+
+                // This runs after both branches so that a device opened by description is always
+                // released. The COM name has to be read while the device is open, so closing must
+                // stay after GetCOMPort.
+                if (myFtdiDevice.IsOpen)
+                {
+                    myFtdiDevice.Close();
+                }
+            }
+            catch (Exception ex)
+            {
+                UzivatelskaHlaseni.ChyboveHlaseni(ex.Message, ex.Source);
+            }
+        }
+
+        /// <summary>
+        /// vrací list rozpoznaných COM portù
+        /// </summary>
+        public static SerialPort[] SerialPortList()
+        {
+            try
+            {
+                string[] Names = SerialPort.GetPortNames();
+                SerialPort[] lista = new SerialPort[Names.Length];
+                for (int i = 0; i < lista.Length; i++)
+                {
+                    string myname = Names[i];
+                    // Entries only carry a name and fixed settings of 9600 baud, no parity and 8
+                    // data bits. They are not opened here.
+                    lista[i] = new SerialPort(myname, 9600, Parity.None, 8);
+                }
+                return lista;
+            }
+            catch (Exception ex)
+            {
+                UzivatelskaHlaseni.ChyboveHlaseni(ex.Message, ex.Source);
+                // On failure callers get null instead of an empty array. In ExistSerialPort this
+                // null ends in the catch and returns false.
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// vrací poèet rozpoznaných COM portù
+        /// </summary>
+        public static int SerialPortCount()
+        {
+            return SerialPort.GetPortNames().Length;
+        }
+
+        /// <summary>
+        /// vrací true, pokud je zadaný COM port nalezen
+        /// </summary>
+        public static bool ExistSerialPort(SerialPort HledanyPort)
+        {
+            try
+            {
+                bool IsFind = false;
+                foreach (SerialPort sPort in SerialPortList())
+                {
+                    if (sPort.PortName == HledanyPort.PortName)
+                    {
+                        IsFind = true;
+                    }
+                }
+                if (!IsFind)
+                {
+                    ObecneVar.textProStatusBar = LanguageMethods.GetStringFromResource("TextProStatusBar_CjNebylanaNalezena");
+                }
+                return IsFind;
+            }
+            catch
+            {
+                // Any exception, including a null HledanyPort, returns false and sets no status
+                // message.
+                return false;
+            }
+        }
+    }
+}
