@@ -17,11 +17,11 @@ namespace HomeControl.GeneralHelper
         {
 
             int registryEdition = new RegistryMethods().GetProgramEditionValue();
-            Enumerations.HomeControlEditionsEnum FullVersion = Enumerations.HomeControlEditionsEnum.Basic;
+            Enumerations.HomeControlEditionsEnum FullVersion = Enumerations.HomeControlEditionsEnum.WeldaNix;
 
-            if (registryEdition == (int)Enumerations.HomeControlEditionsEnum.Full)
+            if (registryEdition == (int)Enumerations.HomeControlEditionsEnum.Professional)
             {
-                FullVersion = Enumerations.HomeControlEditionsEnum.Full;
+                FullVersion = Enumerations.HomeControlEditionsEnum.Professional;
             }
             return FullVersion;
         }

@@ -4,6 +4,7 @@ using HomeControl.Languages;
 
 namespace HomeControl.GeneralHelper
 {
+    using Constants = HomeControl.Languages.Constants;
     /// <summary>
     /// Maps boolean states to resource images: the first image for true, the second for false.
     /// </summary>
@@ -95,17 +96,17 @@ namespace HomeControl.GeneralHelper
         /// </summary>
         public static string ImageKeyDleTypuPrvku(Enumerace.TabulkyPrvku prvek, Enumerace.RegulacniRezimy RegulacniRezim)
         {
-            if (prvek == Enumerace.TabulkyPrvku.Hd)
+            if (prvek == Enumerace.TabulkyPrvku.HD)
             {
                 switch (RegulacniRezim)
                 {
-                    case Enumerace.RegulacniRezimy.StejnoramenneSezonni:
+                    case Enumerace.RegulacniRezimy.NormalniRezim:
                         return Constants.Image_Name_HD;
 
-                    case Enumerace.RegulacniRezimy.Letni:
+                    case Enumerace.RegulacniRezimy.LetniRezim:
                         return Constants.Image_Name_HD_SummerMode;
 
-                    case Enumerace.RegulacniRezimy.Okno:
+                    case Enumerace.RegulacniRezimy.OtevreneOkno:
                         return Constants.Image_Name_HD_Okno;
 
                     // Unlisted Hd modes leave the switch and reach the empty-string return.
@@ -113,11 +114,11 @@ namespace HomeControl.GeneralHelper
                         break;
                 }
             }
-            else if (prvek == Enumerace.TabulkyPrvku.Pk)
+            else if (prvek == Enumerace.TabulkyPrvku.PK)
             {
                 return Constants.Image_Name_PK;
             }
-            else if (prvek == Enumerace.TabulkyPrvku.Ts)
+            else if (prvek == Enumerace.TabulkyPrvku.TS)
             {
                 return Constants.Image_Name_TS;
             }

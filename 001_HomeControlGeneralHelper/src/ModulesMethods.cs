@@ -1,7 +1,7 @@
 using HomeControl.DataItems;
-using HomeControl.DataItems.Enumerace;
+using static HomeControl.DataItems.Enumerace;
 using HomeControl.HcData;
-using Languages;
+using HomeControl.Languages;
 using System;
 
 namespace HomeControl.GeneralHelper
@@ -472,12 +472,12 @@ namespace HomeControl.GeneralHelper
 
             switch (mode)
             {
-                case ProvozniRezimy.RucniOff:
+                case ProvozniRezimy.Man:
                     temp = tempInManualMode;
                     break;
 
-                case ProvozniRezimy.Ventilace:
-                case ProvozniRezimy.Okno:
+                case ProvozniRezimy.Auto:
+                case ProvozniRezimy.Auto0:
                     temp = tempInAutoMode;
                     break;
             }
@@ -531,7 +531,7 @@ namespace HomeControl.GeneralHelper
 
             foreach (Hd HD in HcData.CurrentData.mCjData.HD)
             {
-                if (ProgramNumber == HD.AssignedProgram && temp != HD.SetTempAutomaticMode && HD.Properties.OperatingMode == ProvozniRezimy.Ventilace)
+                if (ProgramNumber == HD.AssignedProgram && temp != HD.SetTempAutomaticMode && HD.Properties.OperatingMode == ProvozniRezimy.Auto)
                 {
                     HD.Properties.SendChangesToMaster = true;
                     HD.SetTempAutomaticMode = temp;
@@ -539,7 +539,7 @@ namespace HomeControl.GeneralHelper
             }
             foreach (Ts TS in HcData.CurrentData.mCjData.TS)
             {
-                if (ProgramNumber == TS.AssignedProgram && temp != TS.SetTempAutomaticMode && TS.Properties.OperatingMode == ProvozniRezimy.Ventilace)
+                if (ProgramNumber == TS.AssignedProgram && temp != TS.SetTempAutomaticMode && TS.Properties.OperatingMode == ProvozniRezimy.Auto)
                 {
                     TS.Properties.SendChangesToMaster = true;
                     TS.SetTempAutomaticMode = temp;

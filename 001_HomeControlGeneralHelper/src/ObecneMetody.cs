@@ -13,6 +13,7 @@ using System.Security.AccessControl;
 
 namespace HomeControl.GeneralHelper
 {
+    using Constants = HomeControl.Languages.Constants;
 
     public static class ObecneMetody
     {
@@ -435,19 +436,19 @@ namespace HomeControl.GeneralHelper
 
             switch (OperatingMode)
             {
-                case Enumerace.ProvozniRezimy.Automaticky:
+                case Enumerace.ProvozniRezimy.Auto:
                     var = LanguageMethods.GetStringFromResource("String_AutoRezim");
                     break;
-                case Enumerace.ProvozniRezimy.DocasneVypnuto:
+                case Enumerace.ProvozniRezimy.Auto0:
                     var = LanguageMethods.GetStringFromResource("String_DocasneVypnuto");
                     break;
-                case Enumerace.ProvozniRezimy.DocasnaTeplota:
+                case Enumerace.ProvozniRezimy.Auto1:
                     var = LanguageMethods.GetStringFromResource("String_DocasnaZmenaTeploty");
                     break;
-                case Enumerace.ProvozniRezimy.Manualni:
+                case Enumerace.ProvozniRezimy.Man:
                     var = LanguageMethods.GetStringFromResource("String_RucniRezim");
                     break;
-                case Enumerace.ProvozniRezimy.Vypnuto:
+                case Enumerace.ProvozniRezimy.OFF:
                     var = LanguageMethods.GetStringFromResource("String_Vypnuto");
                     break;
 

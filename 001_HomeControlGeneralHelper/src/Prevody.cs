@@ -1,4 +1,4 @@
-using HomeControl.DataItems.Enumerace;
+using static HomeControl.DataItems.Enumerace;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

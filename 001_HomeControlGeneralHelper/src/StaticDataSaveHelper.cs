@@ -24,7 +24,7 @@ namespace HomeControl.GeneralHelper
                 if (DeviceIsValidtoAdd(Hd.Properties.CommError, Hd.ActTemp, Hd.Properties.OperatingMode))
                 {
                     Data = new DataItems.StaticData();
-                    Data.ModuleType = DataItems.Enumerace.TabulkyPrvku.Hd;
+                    Data.ModuleType = DataItems.Enumerace.TabulkyPrvku.HD;
                     Data.TimeStamp = DateTime.Now;
                     Data.DeviceName = Hd.Properties.DeviceName;
                     Data.SetValue = GetSetTempByOperatyingMode(Hd.Properties.OperatingMode, Hd.SetTempAutomaticMode, Hd.SetTempManualMode);
@@ -43,7 +43,7 @@ namespace HomeControl.GeneralHelper
                 if (DeviceIsValidtoAdd(ts.Properties.CommError, ts.ActTemp, ts.Properties.OperatingMode))
                 {
                     Data = new DataItems.StaticData();
-                    Data.ModuleType = DataItems.Enumerace.TabulkyPrvku.Ts;
+                    Data.ModuleType = DataItems.Enumerace.TabulkyPrvku.TS;
                     Data.TimeStamp = DateTime.Now;
                     Data.DeviceName = ts.Properties.DeviceName;
                     Data.SetValue = GetSetTempByOperatyingMode(ts.Properties.OperatingMode, ts.SetTempAutomaticMode, ts.SetTempManualMode);
@@ -115,13 +115,13 @@ namespace HomeControl.GeneralHelper
 
             switch (OperatingMode)
             {
-                case DataItems.Enumerace.ProvozniRezimy.Boost:
-                case DataItems.Enumerace.ProvozniRezimy.ECO:
-                case DataItems.Enumerace.ProvozniRezimy.AUTO:
+                case DataItems.Enumerace.ProvozniRezimy.Auto1:
+                case DataItems.Enumerace.ProvozniRezimy.Auto0:
+                case DataItems.Enumerace.ProvozniRezimy.Auto:
                     Temp = AutoTemp;
                     break;
 
-                case DataItems.Enumerace.ProvozniRezimy.MAN:
+                case DataItems.Enumerace.ProvozniRezimy.Man:
                     Temp = ManualTemp;
                     break;
             }

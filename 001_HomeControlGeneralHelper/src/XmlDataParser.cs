@@ -1,5 +1,5 @@
 using HomeControl.DataItems;
-using HomeControl.DataItems.Enumerace;
+using static HomeControl.DataItems.Enumerace;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -475,7 +475,7 @@ namespace HomeControl.GeneralHelper
                                     if (reader.Read())
                                     {
                                         string typStr = GetStringFromElement(reader);
-                                        TabulkyPrvku Typ = TabulkyPrvku.Hd;
+                                        TabulkyPrvku Typ = TabulkyPrvku.HD;
                                         // An unknown module name leaves Typ as Hd, because
                                         // TryParse writes the default value on failure.
                                         Enum.TryParse<TabulkyPrvku>(typStr, out Typ);

@@ -9,7 +9,7 @@ using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
 using HomeControl.CustomControls;
 using HomeControl.DataItems;
-using HomeControl.DataItems.Enumerace;
+using static HomeControl.DataItems.Enumerace;
 using HomeControl.GeneralHelper;
 using HomeControl.Properties;
 
@@ -277,9 +277,9 @@ namespace HomeControl
                 byte pkPrvek = (byte)(HcData.CurrentData.mCjData.PK.Enable ? 1 : 0);
 
                 // The bar maximum of 100 keeps the count within a byte.
-                NastaveniPrvku.UlozitPrvkySystemu(TabulkyPrvku.HradniDeska, (byte)progressBarHD.Value);
-                NastaveniPrvku.UlozitPrvkySystemu(TabulkyPrvku.PlynovyKotel, pkPrvek);
-                NastaveniPrvku.UlozitPrvkySystemu(TabulkyPrvku.TeplotniSnimac, (byte)progressBarTS.Value);
+                NastaveniPrvku.UlozitPrvkySystemu(TabulkyPrvku.HD, (byte)progressBarHD.Value);
+                NastaveniPrvku.UlozitPrvkySystemu(TabulkyPrvku.PK, pkPrvek);
+                NastaveniPrvku.UlozitPrvkySystemu(TabulkyPrvku.TS, (byte)progressBarTS.Value);
 
                 // Deactivate is set only when the stored type code equals 1. Any other code clears
                 // it.

@@ -8,7 +8,7 @@ using DevComponents.DotNetBar.Controls;
 
 using HomeControl.GeneralHelper;
 using HomeControl.DataItems;
-using HomeControl.DataItems.Enumerace;
+using static HomeControl.DataItems.Enumerace;
 using HomeControl.HcData;
 using HomeControl.Properties;
 using HomeControl.CustomControls;
@@ -285,26 +285,26 @@ namespace HomeControl
                     //Mód prvku
                     switch (mHd.Properties.OperatingMode)
                     {
-                        case ProvozniRezimy.Vypnuto:
-                            NastavRezim(CustomControls.OvladacRezimu.RezimyProvozu.Vypnuto, NacistPozadovanouTeplotu);
+                        case ProvozniRezimy.OFF:
+                            NastavRezim(CustomControls.OvladacRezimu.RezimyProvozu.Off, NacistPozadovanouTeplotu);
                             break;
 
-                        case ProvozniRezimy.Automat:
-                            NastavRezim(CustomControls.OvladacRezimu.RezimyProvozu.Automat, NacistPozadovanouTeplotu);
+                        case ProvozniRezimy.Auto:
+                            NastavRezim(CustomControls.OvladacRezimu.RezimyProvozu.Auto, NacistPozadovanouTeplotu);
                             break;
 
-                        case ProvozniRezimy.RucniOhrevOmezenyV1:
-                            NastavRezim(CustomControls.OvladacRezimu.RezimyProvozu.Rucni, NacistPozadovanouTeplotu);//Povolit řízení manuálem
+                        case ProvozniRezimy.Man:
+                            NastavRezim(CustomControls.OvladacRezimu.RezimyProvozu.Man, NacistPozadovanouTeplotu);//Povolit řízení manuálem
                             break;
 
-                        case ProvozniRezimy.RucniOhrevNeomezeny:
-                            NastavRezim(CustomControls.OvladacRezimu.RezimyProvozu.FuncnePomoc, NacistPozadovanouTeplotu);
+                        case ProvozniRezimy.Auto0:
+                            NastavRezim(CustomControls.OvladacRezimu.RezimyProvozu.Off_Auto, NacistPozadovanouTeplotu);
                             break;
 
                         // Both automatic variants show as Automat. On save, the mode becomes
                         // Automat or AutomatUpraveno again, depending on the temperature.
-                        case ProvozniRezimy.AutomatUpraveno:
-                            NastavRezim(CustomControls.OvladacRezimu.RezimyProvozu.Automat, NacistPozadovanouTeplotu);
+                        case ProvozniRezimy.Auto1:
+                            NastavRezim(CustomControls.OvladacRezimu.RezimyProvozu.Auto, NacistPozadovanouTeplotu);
                             break;
 
                         // An unknown mode leaves the mode selector at its previous position.
@@ -338,35 +338,35 @@ namespace HomeControl
 
             // For an independent element the selector is ignored: the mode is stored as Automat,
             // and the temperatures are whatever mHd already holds.
-            ProvozniRezimy TmpProvozniRezim = ProvozniRezimy.Automat;
+            ProvozniRezimy TmpProvozniRezim = ProvozniRezimy.Auto;
 
             //Pokud není prvek nezávislý tak ovládat pomocí zde nastaveného přepínače
             if (checkBoxNezavisly.Checked == false)
             {
                 switch (ovladacRezimu1.RezimProvozu)
                 {
-                    case CustomControls.OvladacRezimu.RezimyProvozu.Automat:
+                    case CustomControls.OvladacRezimu.RezimyProvozu.Auto:
 
                         //Je nastaven automatický mód , který ovlivňuje režim vypočítávaný na základě rozdílu nastavené a skutečné teploty plus power from CU
 
                         if (this.mHd.SetTempAutomaticMode == TmpTeplotaAutomatickehoRezimu)
                         {
-                            TmpProvozniRezim = ProvozniRezimy.Automat;
+                            TmpProvozniRezim = ProvozniRezimy.Auto;
                         }
                         else
                         {
-                            TmpProvozniRezim = ProvozniRezimy.AutomatUpraveno;
+                            TmpProvozniRezim = ProvozniRezimy.Auto1;
                         }
 
                         mHd.SetTempAutomaticMode = TmpTeplotaAutomatickehoRezimu;
 
                         break;
 
-                    case CustomControls.OvladacRezimu.RezimyProvozu.Rucni:
+                    case CustomControls.OvladacRezimu.RezimyProvozu.Man:
 
                         //Rucni rezim , prvek posílá nastavenou teplotu pro ruční rezim a požaduje povolení od řídícího modulu
 
-                        TmpProvozniRezim = ProvozniRezimy.RucniOhrevOmezenyV1;
+                        TmpProvozniRezim = ProvozniRezimy.Man;
 
                         // Only the manual target changes. The automatic target stays as the
                         // program set it.
@@ -376,7 +376,7 @@ namespace HomeControl
 
                     // Off stores zero for both targets, so the temperatures set before are lost on
                     // save.
-                    case CustomControls.OvladacRezimu.RezimyProvozu.Vypnuto:
+                    case CustomControls.OvladacRezimu.RezimyProvozu.Off:
 
                         //Vypnut režim
 
@@ -384,22 +384,22 @@ namespace HomeControl
 
                         mHd.SetTempManualMode = Decimal.Zero;
 
-                        TmpProvozniRezim = ProvozniRezimy.Vypnuto;
+                        TmpProvozniRezim = ProvozniRezimy.OFF;
 
                         break;
 
-                    case CustomControls.OvladacRezimu.RezimyProvozu.FuncnePomoc:
+                    case CustomControls.OvladacRezimu.RezimyProvozu.Off_Auto:
 
                         //Funkční pomoc , tedy prvek se chová jako prioritní pokud není mode změněn na AUTO v ErGy
 
-                        TmpProvozniRezim = ProvozniRezimy.RucniOhrevNeomezeny;
+                        TmpProvozniRezim = ProvozniRezimy.Auto0;
 
                         mHd.SetTempAutomaticMode = TmpTeplotaAutomatickehoRezimu;
 
                         break;
 
                     default:
-                        TmpProvozniRezim = ProvozniRezimy.Automat;
+                        TmpProvozniRezim = ProvozniRezimy.Auto;
                         break;
                 }
             }
@@ -474,26 +474,26 @@ namespace HomeControl
 
             switch (ovladacRezimu1.RezimProvozu)
             {
-                case CustomControls.OvladacRezimu.RezimyProvozu.Automat:
+                case CustomControls.OvladacRezimu.RezimyProvozu.Auto:
                     TeplotaProNastaveni = mHd.SetTempAutomaticMode;
                     break;
 
-                case CustomControls.OvladacRezimu.RezimyProvozu.FuncnePomoc:
+                case CustomControls.OvladacRezimu.RezimyProvozu.Off_Auto:
                     TeplotaProNastaveni = mHd.SetTempAutomaticMode;
                     break;
 
-                case CustomControls.OvladacRezimu.RezimyProvozu.Rucni:
+                case CustomControls.OvladacRezimu.RezimyProvozu.Man:
                     TeplotaProNastaveni = mHd.SetTempManualMode;
                     break;
             }
 
             // Program choice is possible only in Automat. The temperature selector works in
             // Automat and Rucni only.
-            prepinacProgramu1.Enabled = ovladacRezimu1.RezimProvozu == CustomControls.OvladacRezimu.RezimyProvozu.Automat;
+            prepinacProgramu1.Enabled = ovladacRezimu1.RezimProvozu == CustomControls.OvladacRezimu.RezimyProvozu.Auto;
 
             volicTeploty1.Enabled =
-              ovladacRezimu1.RezimProvozu == CustomControls.OvladacRezimu.RezimyProvozu.Automat ||
-              ovladacRezimu1.RezimProvozu == CustomControls.OvladacRezimu.RezimyProvozu.Rucni;
+              ovladacRezimu1.RezimProvozu == CustomControls.OvladacRezimu.RezimyProvozu.Auto ||
+              ovladacRezimu1.RezimProvozu == CustomControls.OvladacRezimu.RezimyProvozu.Man;
 
             NastavBarvyPozadiTlacitek();
 
@@ -703,9 +703,9 @@ namespace HomeControl
 
             PrepnoutProgram(mHd.AssignedProgram - 1);
 
-            if (ovladacRezimu1.RezimProvozu == CustomControls.OvladacRezimu.RezimyProvozu.Automat)
+            if (ovladacRezimu1.RezimProvozu == CustomControls.OvladacRezimu.RezimyProvozu.Auto)
             {
-                NastavRezim(CustomControls.OvladacRezimu.RezimyProvozu.Automat,true);
+                NastavRezim(CustomControls.OvladacRezimu.RezimyProvozu.Auto,true);
             }
 
             mNastavenizmeneno = true;
@@ -886,7 +886,7 @@ namespace HomeControl
             this.ovladacRezimu1.MinimumSize = new System.Drawing.Size(100, 87);
             this.ovladacRezimu1.Name = "ovladacRezimu1";
             this.ovladacRezimu1.OvladacRezimuEnabled = true;
-            this.ovladacRezimu1.RezimProvozu = HomeControl.CustomControls.OvladacRezimu.RezimyProvozu.Vypnuto;
+            this.ovladacRezimu1.RezimProvozu = HomeControl.CustomControls.OvladacRezimu.RezimyProvozu.Off;
             this.ovladacRezimu1.Size = new System.Drawing.Size(212, 89);
             this.ovladacRezimu1.TabIndex = 94;
             this.ovladacRezimu1.CustomMouseClick += new HomeControl.CustomControls.EventHandler(this.ovladacRezimu1_CustomMouseClick);

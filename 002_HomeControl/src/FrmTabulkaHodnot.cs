@@ -8,7 +8,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using HomeControl.DataItems;
-using HomeControl.DataItems.Enumerace;
+using static HomeControl.DataItems.Enumerace;
 using HomeControl.GeneralHelper;
 
 namespace HomeControl

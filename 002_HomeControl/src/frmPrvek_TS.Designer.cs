@@ -461,7 +461,7 @@ namespace HomeControl
             this.ovladacRezimu1.MinimumSize = new System.Drawing.Size(100, 87);
             this.ovladacRezimu1.Name = "ovladacRezimu1";
             this.ovladacRezimu1.OvladacRezimuEnabled = true;
-            this.ovladacRezimu1.RezimProvozu = HomeControl.CustomControls.OvladacRezimu.RezimyProvozu.Vypnuto;
+            this.ovladacRezimu1.RezimProvozu = HomeControl.CustomControls.OvladacRezimu.RezimyProvozu.Off;
             this.ovladacRezimu1.Size = new System.Drawing.Size(212, 89);
             this.ovladacRezimu1.TabIndex = 101;
             this.ovladacRezimu1.CustomMouseClick += new HomeControl.CustomControls.EventHandler(this.ovladacRezimu1__MouseClick);

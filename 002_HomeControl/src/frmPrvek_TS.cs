@@ -210,23 +210,23 @@ namespace HomeControl
 
                     switch (mTs.Properties.OperatingMode)
                     {
-                        case Enumerace.ProvozniRezimy.Rucni:
-                            NastavRezim(OvladacRezimu.RezimyProvozu.Rucne, NacistPozadovanouTeplotu);
+                        case Enumerace.ProvozniRezimy.Man:
+                            NastavRezim(OvladacRezimu.RezimyProvozu.Man, NacistPozadovanouTeplotu);
                             break;
-                        case Enumerace.ProvozniRezimy.Vypnuto:
-                            NastavRezim(OvladacRezimu.RezimyProvozu.Vypnuto, NacistPozadovanouTeplotu);
+                        case Enumerace.ProvozniRezimy.OFF:
+                            NastavRezim(OvladacRezimu.RezimyProvozu.Off, NacistPozadovanouTeplotu);
                             break;
-                        case Enumerace.ProvozniRezimy.ProgramManualne:
-                            NastavRezim(OvladacRezimu.RezimyProvozu.AutomatManualne, NacistPozadovanouTeplotu);
+                        case Enumerace.ProvozniRezimy.Auto0:
+                            NastavRezim(OvladacRezimu.RezimyProvozu.Off_Auto, NacistPozadovanouTeplotu);
                             break;
-                        case Enumerace.ProvozniRezimy.ProgramAutomaticky:
-                            NastavRezim(OvladacRezimu.RezimyProvozu.Automat, NacistPozadovanouTeplotu);
+                        case Enumerace.ProvozniRezimy.Auto:
+                            NastavRezim(OvladacRezimu.RezimyProvozu.Auto, NacistPozadovanouTeplotu);
                             break;
                         // Frost protection is shown as Automat. On save, Automat comes back as
                         // OchranaMrazem only when the selector temperature differs from the
                         // program's.
-                        case Enumerace.ProvozniRezimy.OchranaMrazem:
-                            NastavRezim(OvladacRezimu.RezimyProvozu.Automat, NacistPozadovanouTeplotu);
+                        case Enumerace.ProvozniRezimy.Auto1:
+                            NastavRezim(OvladacRezimu.RezimyProvozu.Auto, NacistPozadovanouTeplotu);
                             break;
                     }
                 }
@@ -247,7 +247,7 @@ namespace HomeControl
         {
 
        {
-                Enumerace.ProvozniRezimy provoznirezim = Enumerace.ProvozniRezimy.ProgramAutomaticky;
+                Enumerace.ProvozniRezimy provoznirezim = Enumerace.ProvozniRezimy.Auto;
                 decimal teplota = volicTeploty1.Teplota;
 
                 // For an independent unit, mode stays ProgramAutomaticky and the selector
@@ -257,33 +257,33 @@ namespace HomeControl
 
                     switch (ovladacRezimu1.RezimProvozu)
                     {
-                        case OvladacRezimu.RezimyProvozu.Automat:
+                        case OvladacRezimu.RezimyProvozu.Auto:
 
                             // If the selector still equals the program temperature, the program
                             // runs unchanged. Any other value, for example 18 against a program
                             // value of 21, is saved as OchranaMrazem.
                             if (mTs.SetTempAutomaticMode == teplota)
                             {
-                                provoznirezim = Enumerace.ProvozniRezimy.ProgramAutomaticky;
+                                provoznirezim = Enumerace.ProvozniRezimy.Auto;
                             }
                             else
                             {
-                                provoznirezim = Enumerace.ProvozniRezimy.OchranaMrazem;
+                                provoznirezim = Enumerace.ProvozniRezimy.Auto1;
                             }
 
                             mTs.SetTempAutomaticMode = teplota;
 
                             break;
-                        case OvladacRezimu.RezimyProvozu.AutomatManualne:
-                            provoznirezim = Enumerace.ProvozniRezimy.ProgramManualne;
+                        case OvladacRezimu.RezimyProvozu.Off_Auto:
+                            provoznirezim = Enumerace.ProvozniRezimy.Auto0;
                             mTs.SetTempAutomaticMode = teplota;
                             break;
                         // Off keeps the previous automatic temperature.
-                        case OvladacRezimu.RezimyProvozu.Vypnuto:
-                            provoznirezim = Enumerace.ProvozniRezimy.Vypnuto;
+                        case OvladacRezimu.RezimyProvozu.Off:
+                            provoznirezim = Enumerace.ProvozniRezimy.OFF;
                             break;
-                        case OvladacRezimu.RezimyProvozu.Rucne:
-                            provoznirezim = Enumerace.ProvozniRezimy.Rucni;
+                        case OvladacRezimu.RezimyProvozu.Man:
+                            provoznirezim = Enumerace.ProvozniRezimy.Man;
                             mTs.SetTempAutomaticMode = teplota;
                             break;
                     }
@@ -325,13 +325,13 @@ namespace HomeControl
 
                 switch (ovladacRezimu1.RezimProvozu)
                 {
-                    case OvladacRezimu.RezimyProvozu.Automat:
+                    case OvladacRezimu.RezimyProvozu.Auto:
                         teplota = mTs.SetTempAutomaticMode;
                         break;
-                    case OvladacRezimu.RezimyProvozu.AutomatManualne:
+                    case OvladacRezimu.RezimyProvozu.Off_Auto:
                         teplota = mTs.SetTempAutomaticMode;
                         break;
-                    case OvladacRezimu.RezimyProvozu.Rucne:
+                    case OvladacRezimu.RezimyProvozu.Man:
 
                         teplota = mTs.SetTempManualMode;
                         break;
@@ -487,9 +487,9 @@ namespace HomeControl
             mTs.AssignedProgram = prepinacProgramu1.CisloProgramu;
             PrepnoutProgram(mTs.AssignedProgram - 1);
 
-            if (ovladacRezimu1.RezimProvozu == OvladacRezimu.RezimyProvozu.Automat)
+            if (ovladacRezimu1.RezimProvozu == OvladacRezimu.RezimyProvozu.Auto)
             {
-                NastavRezim(OvladacRezimu.RezimyProvozu.Automat, true);
+                NastavRezim(OvladacRezimu.RezimyProvozu.Auto, true);
             }
 
             mSettingsChanged = true;

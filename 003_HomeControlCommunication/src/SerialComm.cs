@@ -1,7 +1,7 @@
 using System;
 using System.IO.Ports;
 using System.Collections.Generic;
-using HomeControl.DataItems.Enumerace;
+using static HomeControl.DataItems.Enumerace;
 using HomeControl.GeneralHelper;
 using HomeControl.DataItems;
 using HomeControl.HcData;
@@ -919,14 +919,14 @@ namespace HomeControl.Communication
             if (!tmpMdAuto)
             {
                 if (tmpTeplota != 0m)
-                    tmpMd = ProvozniRezimy.Manual;
+                    tmpMd = ProvozniRezimy.Man;
                 else
-                    tmpMd = ProvozniRezimy.Off;
+                    tmpMd = ProvozniRezimy.OFF;
             }
             else
             {
                 if (tmpMdAuto && tmpTeplota == 0m)
-                    tmpMd = ProvozniRezimy.On;
+                    tmpMd = ProvozniRezimy.Auto0;
                 else
                     tmpMd = ProvozniRezimy.Auto;
             }
@@ -1483,11 +1483,11 @@ namespace HomeControl.Communication
             {
                 switch (CurrentData.mCjData.HD[tmpPoradi].Properties.OperatingMode)
                 {
-                    case ProvozniRezimy.Off:
+                    case ProvozniRezimy.OFF:
                         tmpPoleBituRozsirenyMod[0] = false;
                         tmpPoleBituRozsirenyMod[1] = false;
                         break;
-                    case ProvozniRezimy.Manual:
+                    case ProvozniRezimy.Man:
                         tmpPoleBituRozsirenyMod[0] = false;
                         tmpPoleBituRozsirenyMod[1] = false;
                         tmpTep = CurrentData.mCjData.HD[tmpPoradi].SetTempManualMode;
@@ -1499,11 +1499,11 @@ namespace HomeControl.Communication
                         tmpPoleBituRozsirenyMod[1] = true;
                         tmpTep = CurrentData.mCjData.HD[tmpPoradi].SetTempAutomaticMode;
                         break;
-                    case ProvozniRezimy.On:
+                    case ProvozniRezimy.Auto0:
                         tmpPoleBituRozsirenyMod[0] = true;
                         tmpPoleBituRozsirenyMod[1] = false;
                         break;
-                    case ProvozniRezimy.Troubleshooter:
+                    case ProvozniRezimy.Auto1:
                         tmpPoleBituRozsirenyMod[0] = true;
                         tmpPoleBituRozsirenyMod[1] = false;
                         tmpTep = CurrentData.mCjData.HD[tmpPoradi].SetTempAutomaticMode;
@@ -1514,7 +1514,7 @@ namespace HomeControl.Communication
                 // Except in Off, the temperature is limited to the unit's allowed minimum and
                 // maximum before it is encoded. Off always sends 0, which
                 // FILTR_NacitaniNastaveniPrvkuCJ reads back as Off or On.
-                if (CurrentData.mCjData.HD[tmpPoradi].Properties.OperatingMode != ProvozniRezimy.Off)
+                if (CurrentData.mCjData.HD[tmpPoradi].Properties.OperatingMode != ProvozniRezimy.OFF)
                 {
                     tmpTep = new Programy().TemperatureComparison(tmpTep, CurrentData.mCjData.MinimalAllowedTemperature,
                         CurrentData.mCjData.MaximalAllowedTemperature);
@@ -1589,11 +1589,11 @@ namespace HomeControl.Communication
             {
                 switch (CurrentData.mCjData.TS[tmpPoradi].Properties.OperatingMode)
                 {
-                    case ProvozniRezimy.Off:
+                    case ProvozniRezimy.OFF:
                         tmpPoleBituRozsirenyMod[0] = false;
                         tmpPoleBituRozsirenyMod[1] = false;
                         break;
-                    case ProvozniRezimy.Manual:
+                    case ProvozniRezimy.Man:
                         tmpPoleBituRozsirenyMod[0] = false;
                         tmpPoleBituRozsirenyMod[1] = false;
                         tmpTep = CurrentData.mCjData.TS[tmpPoradi].SetTempManualMode;
@@ -1605,17 +1605,17 @@ namespace HomeControl.Communication
                         tmpPoleBituRozsirenyMod[1] = false;
                         tmpTep = CurrentData.mCjData.TS[tmpPoradi].SetTempAutomaticMode;
                         break;
-                    case ProvozniRezimy.On:
+                    case ProvozniRezimy.Auto0:
                         tmpPoleBituRozsirenyMod[0] = true;
                         tmpPoleBituRozsirenyMod[1] = false;
                         break;
-                    case ProvozniRezimy.Troubleshooter:
+                    case ProvozniRezimy.Auto1:
                         tmpPoleBituRozsirenyMod[0] = false;
                         tmpPoleBituRozsirenyMod[1] = true;
                         tmpTep = CurrentData.mCjData.TS[tmpPoradi].SetTempAutomaticMode;
                         break;
                 }
-                if (CurrentData.mCjData.TS[tmpPoradi].Properties.OperatingMode != ProvozniRezimy.Off)
+                if (CurrentData.mCjData.TS[tmpPoradi].Properties.OperatingMode != ProvozniRezimy.OFF)
                 {
                     tmpTep = new Programy().TemperatureComparison(tmpTep, CurrentData.mCjData.MinimalAllowedTemperature, CurrentData.mCjData.MaximalAllowedTemperature);
                     tmpTeplota = Prevody.TeplotaNaHexByte(tmpTep);

@@ -45,7 +45,7 @@ namespace HomeControl.DataItems
 
         public byte Adresa { get { return mAdresa; } set { mAdresa = value; } }
         public byte KodChyby { get { return mKodChyby; } set { mKodChyby = value; } }
-        public byte ElementCode { get { return mKodPrvku; } set { mKodPrvku = value; } }
+        public byte KodPrvku { get { return mKodPrvku; } set { mKodPrvku = value; } }
     }
     /// <summary>
     /// State shared by thermostats and radiator valves. A new instance starts in OFF mode with
@@ -123,7 +123,7 @@ namespace HomeControl.DataItems
     /// UpdateStatus is static, so one subscription receives changes from every thermostat, and the
     /// args do not say which instance raised them.
     /// </summary>
-    public class Thermostat : ICloneable
+    public class Ts : ICloneable
     {
         protected ModulesSharedProperties mProperties;
         protected decimal mActTemp;
@@ -137,7 +137,7 @@ namespace HomeControl.DataItems
         /// Assigning Properties here raises UpdateStatus during construction, so existing
         /// subscribers get an event for each new thermostat.
         /// </summary>
-        public Thermostat()
+        public Ts()
         {
             Properties = new ModulesSharedProperties();
             Properties.DeviceName = cmName;
@@ -156,9 +156,9 @@ namespace HomeControl.DataItems
         /// MemberwiseClone is shallow, so the clone shares the same ModulesSharedProperties
         /// instance; changing clone.Properties.OperatingMode also changes the source.
         /// </summary>
-        public Thermostat Clone()
+        public Ts Clone()
         {
-            return (Thermostat)this.MemberwiseClone();
+            return (Ts)this.MemberwiseClone();
         }
 
         /// <summary>
@@ -225,7 +225,7 @@ namespace HomeControl.DataItems
     /// and PRGSTEP, which it references, to be serializable.
     /// </summary>
     [Serializable]
-    public class HeatingProgram
+    public class PRG
     {
         protected bool mSendToMaster;
 
@@ -360,7 +360,7 @@ namespace HomeControl.DataItems
     /// Same pattern as Thermostat: static event, shallow Clone that shares Properties, and
     /// notification on every set of the notifying properties.
     /// </summary>
-    public class RadiatorValve : ICloneable
+    public class Hd : ICloneable
     {
         protected decimal mActTemp;
         protected ModulesSharedProperties mProperties;
@@ -370,7 +370,7 @@ namespace HomeControl.DataItems
         private const string cmName = "HD";
         public static event EventHandler UpdateStatus;
 
-        public RadiatorValve()
+        public Hd()
         {
             Properties = new ModulesSharedProperties();
             Properties.DeviceName = cmName;
@@ -385,9 +385,9 @@ namespace HomeControl.DataItems
             return Clone();
         }
 
-        public RadiatorValve Clone()
+        public Hd Clone()
         {
-            return (RadiatorValve)this.MemberwiseClone();
+            return (Hd)this.MemberwiseClone();
         }
 
         private static void OnUpdateStatus(string ObjectName)
@@ -463,7 +463,7 @@ namespace HomeControl.DataItems
     /// Setters here raise UpdateStatus only when the value actually differs, so assigning the same
     /// value again is silent.
     /// </summary>
-    public class CentralUnit
+    public class CJ
     {
         protected bool mRevisionIsRequired;
         protected bool mBatteryLow;
@@ -491,13 +491,13 @@ namespace HomeControl.DataItems
         /// The setters run during construction, so subscribers receive events for every default
         /// that differs from the field's zero value.
         /// </summary>
-        public CentralUnit()
+        public CJ()
         {
             Init = true;
             Errors = new List<CjError>();
-            RadiatorValves = new List<RadiatorValve>();
-            Relay = new RelayModule();
-            Thermostats = new List<Thermostat>();
+            HD = new List<Hd>();
+            PK = new RelayModule();
+            TS = new List<Ts>();
 
             // These are the central unit's defaults: valves open at 50, communication interval 10,
             // allowed range 10 to 25 with a vacation temperature of 14.
@@ -519,9 +519,9 @@ namespace HomeControl.DataItems
 
         public bool Init { get; set; }
         public List<CjError> Errors { get; set; }
-        public List<RadiatorValve> RadiatorValves { get; set; }
-        public RelayModule Relay { get; set; }
-        public List<Thermostat> Thermostats { get; set; }
+        public List<Hd> HD { get; set; }
+        public RelayModule PK { get; set; }
+        public List<Ts> TS { get; set; }
 
         public byte RegulationMode
         {
@@ -628,19 +628,19 @@ namespace HomeControl.DataItems
         /// </summary>
         public void UpdateCjType(byte Type)
         {
-            CentralUnitType = Type;
+            Typ_CJ = Type;
 
             if (Type == 0)
             {
-                Relay.Enable = true;
+                PK.Enable = true;
             }
             else
             {
-                Relay.Enable = false;
+                PK.Enable = false;
             }
         }
 
-        public byte CentralUnitType
+        public byte Typ_CJ
         {
             get
             {
@@ -664,7 +664,7 @@ namespace HomeControl.DataItems
             get
             {
                 Enumerace.EnumCjTypeName AktualniTypCJ = Enumerace.EnumCjTypeName.UNDEFINED;
-                switch (CentralUnitType)
+                switch (Typ_CJ)
                 {
                     case 0:
                         AktualniTypCJ = Enumerace.EnumCjTypeName.PHplus;

@@ -18,13 +18,13 @@ namespace HomeControl.DataItems
         /// Builds 22 temperature programs named "Prg.1" to "Prg.22". Every program gets its own
         /// newly built days and steps, so editing one program does not change the others.
         /// </summary>
-        public List<HeatingProgram> SetupDefaultPrograms()
+        public List<PRG> SetupDefaultPrograms()
         {
-            List<HeatingProgram> rtnList = new List<HeatingProgram>();
+            List<PRG> rtnList = new List<PRG>();
 
             for (int i = 0; i < 22; i++)
             {
-                rtnList.Add(new HeatingProgram());
+                rtnList.Add(new PRG());
                 rtnList[i].Name = "Prg." + (i + 1);
                 rtnList[i].TemperatureProgram = true;
                 rtnList[i].Days = SetupDays();

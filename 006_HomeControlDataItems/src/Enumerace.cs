@@ -20,7 +20,33 @@ namespace HomeControl.DataItems
             CJ = 0,
             HD = 1,
             PK = 2,
-            TS = 3
+            TS = 3,
+            Zadny = -1
+        }
+
+        /// <summary>
+        /// Typy CJ, cislo je Typ_CJ (0 = PH+, 1 = PH-).
+        /// </summary>
+        public enum EnumCjType : byte
+        {
+            GasCj = 0,
+            ElectricCj = 1,
+            GasCjOnlyTemperatureControl = 2,
+            ElectricCjOnlyTemperatureControl = 3
+        }
+
+        /// <summary>
+        /// Typ_CJ jednotky, ktera ridi kotel pres PK a dava prednost prioritnim HD.
+        /// </summary>
+        public static class ProvozniTypy
+        {
+            public const byte Nadrazeno = (byte)EnumCjType.GasCj;
+        }
+
+        public enum ErrorID : int
+        {
+            ErrorCJ_Connection,
+            ErrorCJ_Battery
         }
 
         public enum BackupOperation : int

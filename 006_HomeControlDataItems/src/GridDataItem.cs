@@ -1,5 +1,5 @@
 using System.Drawing;
-using HomeControl.Constants.Enumerations;
+using static HomeControl.Constants.Enumerations;
 
 namespace HomeControl.DataItems
 {

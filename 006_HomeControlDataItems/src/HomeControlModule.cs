@@ -1,4 +1,4 @@
-using HomeControl.Constants.Enumerations;
+using static HomeControl.Constants.Enumerations;
 
 namespace HomeControl.DataItems
 {

@@ -1,5 +1,5 @@
 using System.Runtime.Serialization;
-using HomeControl.Constants.Enumerations;
+using static HomeControl.Constants.Enumerations;
 
 namespace HomeControl.DataItems
 {

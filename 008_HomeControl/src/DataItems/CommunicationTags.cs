@@ -98,7 +98,7 @@ namespace HomeControl.DataItems
         /// Being a byte, this counter wraps from 255 back to 0.
         /// </summary>
         public static byte mCitacKomunikaceCj = 0;
-        public static Enumerace.EnumCommDataName LastCommDataName = Enumerace.EnumCommDataName.None;
+        public static Enumerace.EnumCommDataName LastCommDataName = Enumerace.EnumCommDataName.Nothing;
         public static bool SendHdToMaster = false;
         public static bool SendPkToMaster = false;
         public static bool SendTsToMaster = false;
