@@ -2,6 +2,11 @@ using System.Drawing;
 
 namespace HomeControl.CustomControls
 {
+    /// <summary>
+    /// Udalost ovladacich prvku bez parametru (klik, pohyb mysi).
+    /// </summary>
+    public delegate void EventHandler();
+
     public static class CustomVariables
     {
         /// <summary>

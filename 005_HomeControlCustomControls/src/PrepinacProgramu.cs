@@ -323,12 +323,12 @@ namespace HomeControl.CustomControls
         private void buttonProgramPlus_Click(object sender, EventArgs e)
         {
             this.PrepnoutProgram(true);
-            this.CustomMouseClick(this, EventArgs.Empty);
+            this.CustomMouseClick();
         }
         private void buttonProgramMinus_Click(object sender, EventArgs e)
         {
             this.PrepnoutProgram(false);
-            this.CustomMouseClick(this, EventArgs.Empty);
+            this.CustomMouseClick();
         }
 
         private void progressBarProgram_MouseClick(object sender, MouseEventArgs e)
@@ -341,7 +341,7 @@ namespace HomeControl.CustomControls
             {
                 this.progressBarProgram.Value = this.HodnotaDlePolohyMysi;
             }
-            this.CustomMouseClick(this, EventArgs.Empty);
+            this.CustomMouseClick();
         }
         private void progressBarProgram_MouseMove(object sender, MouseEventArgs e)
         {
@@ -354,11 +354,11 @@ namespace HomeControl.CustomControls
                 this.progressBarProgram.Value = this.HodnotaDlePolohyMysi;
                 this.IndikaceZvolenehoProgramu();
             }
-            this.CustomMouseMove(this, EventArgs.Empty);
+            this.CustomMouseMove();
         }
         private void grafProgramu_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            this.CustomMouseDoubleClickOnChart(this, EventArgs.Empty);
+            this.CustomMouseDoubleClickOnChart();
         }
         #endregion
 

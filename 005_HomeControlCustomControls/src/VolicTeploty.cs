@@ -169,8 +169,8 @@ namespace HomeControl.CustomControls
 
         #region E V E N T Y
 
-        public event Action CustomMouseClick;
-        public event Action CustomMouseMove;
+        public event EventHandler CustomMouseClick;
+        public event EventHandler CustomMouseMove;
 
         /// <summary>
         /// Probíhá klik myši
