@@ -35,19 +35,19 @@ namespace HomeControl
 
                 // English is the fallback, so item text that matches none of the cases below
                 // switches to English.
-                var jazyk = LanguageMethods.GetCi(LanguageMethods.LanguageNames.Anglictina);
+                var jazyk = LanguageMethods.GetCi(LanguageMethods.LanguageNames.EN);
                 switch (vybranyJazyk)
                 {
                 // These cases must equal the item texts set in the designer exactly, including the
                 // "Č"; renaming an item sends it to the English fallback.
                 case cmCesky:
-                    jazyk = LanguageMethods.GetCi(LanguageMethods.LanguageNames.Cestina);
+                    jazyk = LanguageMethods.GetCi(LanguageMethods.LanguageNames.CZ);
                     break;
                 case cmDeutsch:
-                    jazyk = LanguageMethods.GetCi(LanguageMethods.LanguageNames.Nemcina);
+                    jazyk = LanguageMethods.GetCi(LanguageMethods.LanguageNames.DE);
                     break;
                 case cmEnglish:
-                    jazyk = LanguageMethods.GetCi(LanguageMethods.LanguageNames.Anglictina);
+                    jazyk = LanguageMethods.GetCi(LanguageMethods.LanguageNames.EN);
                     break;
                 }
 

@@ -236,14 +236,14 @@ namespace HomeControl
             comboBoxTypyCj.Items.Clear();
 
             ComboBoxItem cbCjPlynovy = new ComboBoxItem();
-            cbCjPlynovy.Name = EnumCjTypeName.CjPlynovyName.ToString();
-            cbCjPlynovy.Text = definitions.CjNames[(byte)EnumCjTypeName.CjPlynovyName];
+            cbCjPlynovy.Name = EnumCjTypeName.PHplus.ToString();
+            cbCjPlynovy.Text = definitions.CjNames[(byte)EnumCjTypeName.PHplus];
 
             comboBoxTypyCj.Items.Add(cbCjPlynovy);
 
             ComboBoxItem cbCjElektricky = new ComboBoxItem();
-            cbCjElektricky.Name = EnumCjTypeName.CjElektrickyName.ToString();
-            cbCjElektricky.Text = definitions.CjNames[(byte)EnumCjTypeName.CjElektrickyName];
+            cbCjElektricky.Name = EnumCjTypeName.PHminus.ToString();
+            cbCjElektricky.Text = definitions.CjNames[(byte)EnumCjTypeName.PHminus];
 
             comboBoxTypyCj.Items.Add(cbCjElektricky);
         }

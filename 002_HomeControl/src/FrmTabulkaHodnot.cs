@@ -154,7 +154,7 @@ namespace HomeControl
                     ListViewItem item = new ListViewItem(row);
 
                     // The icon is always resolved for the thermostat regime, whatever the device.
-                    item.ImageKey = Ikony.ImageKeyDleTypuPrvku(prvek, RegulacniRezimy.Termostat);
+                    item.ImageKey = Ikony.ImageKeyDleTypuPrvku(prvek, RegulacniRezimy.NormalniRezim);
 
                     listViewPrvku.Items.Add(item);
                 }

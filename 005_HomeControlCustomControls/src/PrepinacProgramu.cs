@@ -140,13 +140,13 @@ namespace HomeControl.CustomControls
 
 
 
-        private void MouseClickEvent(object sender, EventArgs e)
+        private void MouseClickEvent()
         { }
 
-        private void MouseMoveEvent(object sender, EventArgs e)
+        private void MouseMoveEvent()
         { }
 
-        private void MouseDoubleClickEventOnChart(object sender, EventArgs e)
+        private void MouseDoubleClickEventOnChart()
         { }
 
         #endregion
