@@ -50,8 +50,8 @@ namespace HomeControl.Communication
                 if (mPrijatyStrNaComPortu.Length >= 10)
                 {
                     smIndexTelegramu = mPrijatyStrNaComPortu.IndexOf(tmpStringEndOfTelegram);
-                    // A terminator at position 0 is not taken, because that telegram would have no
-                    // payload. Only one telegram is cut per event; anything after the first "0D
+                    // A terminator at position 0 ends a telegram with no payload; it is dropped
+                    // unfiltered. Only one telegram is cut per event; anything after the first "0D
                     // 0A" stays buffered for the next DataReceived.
                     if (smIndexTelegramu > 0)
                     {
@@ -61,6 +61,8 @@ namespace HomeControl.Communication
 
                         Filtr(smCastPrijatehoStringu);
                     }
+                    else if (smIndexTelegramu == 0)
+                        mPrijatyStrNaComPortu = mPrijatyStrNaComPortu.Remove(0, tmpStringEndOfTelegram.Length);
                 }
                 // The cap of 512 characters is about 170 bytes of hex text. Past that, the whole
                 // buffer is dropped rather than scanned further, so a stream that never sends "0D
@@ -130,7 +132,7 @@ namespace HomeControl.Communication
         {
             CekamOdpoved(new byte[] { 0, 0, 0, 0, 0, 0, 0 });
             UpdateStatusBarText();
-            CommunicationTags.LastCommDataName = EnumCommDataName.NONE;
+            CommunicationTags.LastCommDataName = EnumCommDataName.Nothing;
         }
         private static void CekamOdpoved(byte[] Pole7)
         {
@@ -322,10 +324,10 @@ namespace HomeControl.Communication
             if (CommunicationTags.mPoslatCjResetCj)
             {
                 NastaveniPrvku.ZrusPoslaniVsechPrvkuDoCJ();
-                // The reset counts as confirmed only when a CmdResetCj request is outstanding and
+                // The reset counts as confirmed only when a ResetCj request is outstanding and
                 // the reply is exactly 04 'P' 06 'r' 'e' 's' 05. Any other telegram resends the
                 // reset.
-                if (CommunicationTags.LastCommDataName == EnumCommDataName.CmdResetCj && Data[0] == 4 && Data[1] == 'P' && Data[2] == 6 && Data[3] == 'r' && Data[4] == 'e' && Data[5] == 's' && Data[6] == 5)
+                if (CommunicationTags.LastCommDataName == EnumCommDataName.ResetCj && Data[0] == 4 && Data[1] == 'P' && Data[2] == 6 && Data[3] == 'r' && Data[4] == 'e' && Data[5] == 's' && Data[6] == 5)
                 {
                     CommunicationTags.mPoslatCjResetCj = false;
                     NastaveniPrvku.AktivujNacteniVsechParametruCJ();
@@ -352,7 +354,7 @@ namespace HomeControl.Communication
 
             if (CommunicationTags.mZjistitTypCj)
             {
-                Send_ZjistitKonstantu(Parametry.CjMode);
+                Send_ZjistitKonstantu(Parametry.TypCJ);
                 return false;
             }
 
@@ -360,7 +362,7 @@ namespace HomeControl.Communication
             {
                 // A 06 reply is parsed only while the configured-modules request is the one
                 // outstanding. Otherwise the request is sent again.
-                if (CommunicationTags.LastCommDataName == EnumCommDataName.CmdGetConfiguredModules && Data[0] == 0x06)
+                if (CommunicationTags.LastCommDataName == EnumCommDataName.GetConfiguredModules && Data[0] == 0x06)
                     FILTR_KonfigurovanePrvky(Data);
                 else
                     Send_ZjistitKonfigurovanePrvkyCj();
@@ -436,60 +438,59 @@ namespace HomeControl.Communication
             {
                 switch (CommunicationTags.LastCommDataName)
                 {
-                    case EnumCommDataName.CmdInquiryForModuleParameters:
+                    case EnumCommDataName.GetModuleConfiguration:
                         FILTR_NacitaniNastaveniPrvkuCJ(ByteData);
                         break;
-                    case EnumCommDataName.CmdGetErrorList:
+                    case EnumCommDataName.GetCjErrors:
                         FILTR_NacitaniChybCJ(ByteData);
                         break;
-                    case EnumCommDataName.CmdGetDatumKonceDovolene:
+                    case EnumCommDataName.GetVacationSettings:
                         FILTR_NastaveniDovolene(ByteData);
                         break;
-                    case EnumCommDataName.CmdBaseUnitTemperatureRequest:
+                    case EnumCommDataName.GetCjTemp:
                         FILTR_TeplotaCJ(ByteData);
                         break;
-                    case EnumCommDataName.CmdRequestLoadProgram:
+                    case EnumCommDataName.GetProgramFromCj:
                         FILTR_NacitaniProgramuCJ(ByteData);
                         break;
-                    case EnumCommDataName.CmdGetHardwareCj:
+                    case EnumCommDataName.GetCjHardwareconfiguration:
                         FILTR_HwCJ(ByteData);
                         break;
-                    case EnumCommDataName.CmdSetMaxRegTemp:
-                    case EnumCommDataName.CmdSetMinRegTemp:
-                    case EnumCommDataName.CmdInquiryForSpecialParameter:
-                    case EnumCommDataName.CmdInquiryForSpecialParameter2:
+                    case EnumCommDataName.SetMaxRegTemp:
+                    case EnumCommDataName.SetMinRegTemp:
+                    case EnumCommDataName.GetParameterValue:
+                    case EnumCommDataName.GetCjType:
                         FILTR_ZjisteniKonstanty(ByteData);
                         break;
-                    case EnumCommDataName.CmdTestGas:
+                    case EnumCommDataName.TestGsmAndPk:
                         FILTR_VysledekTestuPK(ByteData);
                         break;
-                    case EnumCommDataName.CmdRequestStatus:
+                    case EnumCommDataName.GetModuleState:
                         FILTR_PrijemHodnotPrvku(ByteData);
                         break;
-                    case EnumCommDataName.NOSEND:
+                    case EnumCommDataName.NoChanges:
                         Send_KonfiguraceBezeZmen();
                         break;
-                    case EnumCommDataName.CmdChangeHdSettings:
+                    case EnumCommDataName.SetHd:
                         FILTR_HD(ByteData);
                         break;
-                    case EnumCommDataName.CmdChangeTsSettings:
+                    case EnumCommDataName.SetTs:
                         FILTR_TS(ByteData);
                         break;
-                    case EnumCommDataName.CmdCjPozadavekProUpdate:
+                    case EnumCommDataName.SetCjBehavior:
                         FILTR_PotvrzovaciZprava(ByteData);
                         break;
-                    case EnumCommDataName.CmdDetekcePrvkuSpinajicihoKotel:
+                    case EnumCommDataName.GetWhatModuleSwitchedBoiler:
                         FILTR_DetekcePrvkuSpinajicihoKotel(ByteData);
                         break;
-                    case EnumCommDataName.CmdGetErrorNumb:
-                    case EnumCommDataName.CmdChangePkSettings:
-                    case EnumCommDataName.CmdSetOffsetHdOpen:
-                    case EnumCommDataName.CmdRegulationModeSet:
-                    case EnumCommDataName.CmdPotvrzovaciZpravaSetTime:
-                    case EnumCommDataName.CmdSetMasterHardwareConfig:
-                    case EnumCommDataName.CmdCheckPossibleValChanges:
-                    case EnumCommDataName.CmdSetDbBlackout:
-                    case EnumCommDataName.CmdGetConfiguredModules:
+                    case EnumCommDataName.SetPk:
+                    case EnumCommDataName.SetValveOpenOffset:
+                    case EnumCommDataName.SetRegulationMode:
+                    case EnumCommDataName.SetCjTime:
+                    case EnumCommDataName.SetCjType:
+                    case EnumCommDataName.CheckDesiredValues:
+                    case EnumCommDataName.SetVacationEnd:
+                    case EnumCommDataName.GetConfiguredModules:
                         break;
                 }
             }
@@ -982,7 +983,7 @@ namespace HomeControl.Communication
                     break;
             }
 
-            CommunicationTags.LastCommDataName = EnumCommDataName.NONE;
+            CommunicationTags.LastCommDataName = EnumCommDataName.Nothing;
         }
         private static void FILTR_NacitaniChybCJ(List<byte> byteData)
         {
@@ -1007,7 +1008,7 @@ namespace HomeControl.Communication
             }
 
             CommunicationTags.mZjistitChybyCj = false;
-            CommunicationTags.LastCommDataName = EnumCommDataName.NONE;
+            CommunicationTags.LastCommDataName = EnumCommDataName.Nothing;
         }
 
         private static void FILTR_PotvrzeniNastaveniPrvku(List<byte> byteData)
@@ -1339,7 +1340,7 @@ namespace HomeControl.Communication
                 CurrentData.mPrograms[tmpNrProgramu - 1].Init = false;
                 CurrentData.mPrograms[tmpNrProgramu - 1].SendToMaster = false;
                 CurrentData.mPrograms[tmpNrProgramu - 1].RequestFromMaster = false;
-                CommunicationTags.LastCommDataName = EnumCommDataName.NONE;
+                CommunicationTags.LastCommDataName = EnumCommDataName.Nothing;
             }
         }
 
@@ -1421,7 +1422,7 @@ namespace HomeControl.Communication
                     byte Hodiny = byteData[4];
                     byte Minuty = byteData[5];
                     tmpTeplotaKonceDovole = Prevody.ByteNaTeplotu(byteData[6]);
-                    if (Rok > 20) Rok = 20;
+                    if (Rok > 99) Rok = 99;
                     else if (Mesic > 12) Mesic = 12;
                     else if (Den > 31) Den = 31;
                     else if (Hodiny > 23) Hodiny = 23;
@@ -1432,7 +1433,7 @@ namespace HomeControl.Communication
                     CurrentData.mCjData.VacationEnd  = tmpdovolenaKonec;
                     CurrentData.mCjData.VacationTemeprature = tmpTeplotaKonceDovole;
                     CurrentData.mCjData.VacationModeIsActive = true;
-                    CommunicationTags.LastCommDataName = EnumCommDataName.NONE;
+                    CommunicationTags.LastCommDataName = EnumCommDataName.Nothing;
                     CommunicationTags.mPoslatCjNastaveniDovolene = false;
                     CommunicationTags.mZjistitKonecDovolene = false;
                     return;
@@ -1460,7 +1461,7 @@ namespace HomeControl.Communication
         internal static void send_SetHD()
         {
             byte tmpKodPrvku = ModulesMethods.KodPrvkuDleNazvuPrvku(TabulkyPrvku.HD);
-            CommunicationTags.mCitacKomunikaceCj = CommunicationTags.mCitacKomunikaceCj + 1;
+            CommunicationTags.mCitacKomunikaceCj = (byte)(CommunicationTags.mCitacKomunikaceCj + 1);
 
             bool[] tmpPoleBituRozsirenyMod = new bool[8];
 
@@ -1537,7 +1538,7 @@ namespace HomeControl.Communication
             UpdateStatusBarText($"{LanguageMethods.GetStringFromResource("TextProStatusBar_Posilam")} {TabulkyPrvku.HD} : {tmpAdrPrvku}");
             byte[] tmpData = new byte[] { 2, 0, tmpAdrPrvku, tmpKodPrvku, tmpProgram, tmpResedni, tmpTeplota, 0, 0, 0, 0 };
 
-            PoslatData(tmpData, EnumCommDataName.CmdChangeHdSettings);
+            PoslatData(tmpData, EnumCommDataName.SetHd);
 
             // The whole sent frame is stored as the expected reply. The 'P' confirmation must echo
             // bytes 2-6, meaning address, module code, program, mode and temperature.
@@ -1547,7 +1548,7 @@ namespace HomeControl.Communication
         internal static void Send_SetPK()
         {
             byte tmpKodPrvku = ModulesMethods.KodPrvkuDleNazvuPrvku(TabulkyPrvku.PK);
-            CommunicationTags.mCitacKomunikaceCj = CommunicationTags.mCitacKomunikaceCj + 1;
+            CommunicationTags.mCitacKomunikaceCj = (byte)(CommunicationTags.mCitacKomunikaceCj + 1);
 
             byte tmpProgram = 0;
             byte tmpAktTeplota = 0;
@@ -1560,7 +1561,7 @@ namespace HomeControl.Communication
             UpdateStatusBarText(LanguageMethods.GetStringFromResource("TextProStatusBar_Posilam") + TabulkyPrvku.PK.ToString());
             byte[] tmpData = new byte[] { 2, 0, 1, tmpKodPrvku, tmpProgram, tmpAktTeplota, 0, 0, 0, 0, 0 };
 
-            PoslatData(tmpData, EnumCommDataName.CmdChangePkSettings);
+            PoslatData(tmpData, EnumCommDataName.SetPk);
 
             CekamOdpoved(tmpData);
         }
@@ -1568,7 +1569,7 @@ namespace HomeControl.Communication
         internal static void Send_SetTS()
         {
             byte tmpKodPrvku = 0x5A; //z
-            CommunicationTags.mCitacKomunikaceCj = CommunicationTags.mCitacKomunikaceCj + 1;
+            CommunicationTags.mCitacKomunikaceCj = (byte)(CommunicationTags.mCitacKomunikaceCj + 1);
 
             bool[] tmpPoleBituRozsirenyMod = new bool[8];
 
@@ -1631,7 +1632,7 @@ namespace HomeControl.Communication
             UpdateStatusBarText($"{LanguageMethods.GetStringFromResource("TextProStatusBar_Posilam")} {TabulkyPrvku.TS} : {tmpAdrPrvku}");
             byte[] tmpData = new byte[] { 2, 0, tmpAdrPrvku, tmpKodPrvku, tmpProgram, tmpResedni, tmpTeplota, 0, 0, 0, 0 };
 
-            PoslatData(tmpData, EnumCommDataName.CmdChangeTsSettings);
+            PoslatData(tmpData, EnumCommDataName.SetTs);
 
             CekamOdpoved(tmpData);
         }
@@ -1655,7 +1656,7 @@ namespace HomeControl.Communication
 
             byte tmpRozsirenyModPrikazu = Prevody.PoleBituNaByte(0, 7, tmpPoleBituRozsirenyMod);
             byte[] tmpData = new byte[] { 3, 0, 0, tmpRozsirenyModPrikazu, 32, (byte)tmpIntCelkovyPocetPrvku, 32, 0, 0, 0, 0 };
-            PoslatData(tmpData, EnumCommDataName.NOSEND);
+            PoslatData(tmpData, EnumCommDataName.NoChanges);
             // The idle frame expects no particular reply, so the expectation is cleared right
             // away.
             ResetOcekavaneOdpovedi();
@@ -1670,8 +1671,8 @@ namespace HomeControl.Communication
         {
             UpdateStatusBarText(zprava);
             byte[] tmpData = new byte[] { 6, 0, 0, 0, 5, 0, 15, 0, 0, 0, 0 };
-            PoslatData(tmpData, EnumCommDataName.CmdTestGas);
-            // The test result is routed by CmdTestGas to FILTR_VysledekTestuPK, which requires
+            PoslatData(tmpData, EnumCommDataName.TestGsmAndPk);
+            // The test result is routed by TestGsmAndPk to FILTR_VysledekTestuPK, which requires
             // byte 1 to equal 15.
             CekamOdpoved(new byte[] { 5, 0xf, 0, 0, 0, 0, 0 });
         }
@@ -1688,7 +1689,7 @@ namespace HomeControl.Communication
             UpdateStatusBarText(LanguageMethods.GetStringFromResource("TextProStatusBar_ResetHodinkotle"));
             byte[] tmpData = new byte[] { 6, 0, 0, 0, 5, tmpRozsirenyModPrikazu, 0, 0, 0, 0, 0 };
 
-            PoslatData(tmpData, EnumCommDataName.CmdChangeComReset);
+            PoslatData(tmpData, EnumCommDataName.ResetOperatingHours);
 
             CekamOdpoved(tmpData);
         }
@@ -1714,7 +1715,7 @@ namespace HomeControl.Communication
             tmpData[2] = tmpRozsirenyModPrikazu;
             tmpData[3] = tmpKodPrvku;
 
-            PoslatData(tmpData, EnumCommDataName.CmdDelModules);
+            PoslatData(tmpData, EnumCommDataName.DeleteModuleGroup);
 
             CekamOdpoved(tmpData);
         }
@@ -1728,7 +1729,7 @@ namespace HomeControl.Communication
             UpdateStatusBarText(LanguageMethods.GetStringFromResource("TextProStatusBar_UkonceniKomunikace"));
             byte[] tmpData = new byte[] { 6, 0, 0, 0, 5, 0, 0x17, 0, 0, 0, 0 };
 
-            PoslatData(tmpData, EnumCommDataName.CmdCloseCommWithCj);
+            PoslatData(tmpData, EnumCommDataName.CloseCommunication);
 
             CekamOdpoved(tmpData);
         }
@@ -1741,7 +1742,7 @@ namespace HomeControl.Communication
             UpdateStatusBarText();
             byte[] tmpData = new byte[] { 6, 0x72, 0x65, 0x73, 5, 0, 0x17, 0, 0, 0, 0 };
 
-            PoslatData(tmpData, EnumCommDataName.CmdResetCj);
+            PoslatData(tmpData, EnumCommDataName.ResetCj);
 
             // The expected reply matches the acknowledgement checked in FILTR_SEND_IS_DONE: 'r'
             // 'e' 's' followed by 5.
@@ -1764,7 +1765,7 @@ namespace HomeControl.Communication
             byte[] tmpData = new byte[] { 9, 0x43, 0x4b, 0, 0x20, 0x20, 0x20, 0, 0, 0, 0 };
             tmpData[3] = cas;
 
-            PoslatData(tmpData, EnumCommDataName.CmdChangeCommunicationIntValue);
+            PoslatData(tmpData, EnumCommDataName.SetCommInterval);
 
             CekamOdpoved(tmpData);
         }
@@ -1779,7 +1780,7 @@ namespace HomeControl.Communication
             byte[] tmpData = new byte[] { 9, 0x4d, 0x58, 0, 0x20, 0x20, 0x20, 0, 0, 0, 0 };
             tmpData[3] = Prevody.TeplotaNaHexByte(teplota);
 
-            PoslatData(tmpData, EnumCommDataName.CmdSetMaxRegTemp);
+            PoslatData(tmpData, EnumCommDataName.SetMaxRegTemp);
 
             CekamOdpoved(tmpData);
         }
@@ -1794,7 +1795,7 @@ namespace HomeControl.Communication
             byte[] tmpData = new byte[] { 9, 0x4d, 0x49, 0, 0x20, 0x20, 0x20, 0, 0, 0, 0 };
             tmpData[3] = Prevody.TeplotaNaHexByte(teplota);
 
-            PoslatData(tmpData, EnumCommDataName.CmdSetMinRegTemp);
+            PoslatData(tmpData, EnumCommDataName.SetMinRegTemp);
 
             CekamOdpoved(tmpData);
         }
@@ -1808,7 +1809,7 @@ namespace HomeControl.Communication
             byte[] tmpData = new byte[] { 9, 0x5a, 0x48, 0, 0x20, 0x20, 0x20, 0, 0, 0, 0 };
             tmpData[3] = CurrentData.mCjData.RadiatorValvesOpensAt;
 
-            PoslatData(tmpData, EnumCommDataName.CmdSetOffsetHdOpen);
+            PoslatData(tmpData, EnumCommDataName.SetValveOpenOffset);
 
             CekamOdpoved(tmpData);
         }
@@ -1822,7 +1823,7 @@ namespace HomeControl.Communication
             byte[] tmpData = new byte[] { 9, 0x50, 0x5a, 0, 0x20, 0x20, 0x20, 0, 0, 0, 0 };
             tmpData[3] = CurrentData.mCjData.RegulationMode;
 
-            PoslatData(tmpData, EnumCommDataName.CmdRegulationModeSet);
+            PoslatData(tmpData, EnumCommDataName.SetRegulationMode);
 
             CekamOdpoved(tmpData);
         }
@@ -1844,7 +1845,7 @@ namespace HomeControl.Communication
 
             byte[] tmpData = new byte[] { 7, tmpRok, tmpMesiac, tmpDen, tmpHodin, tmpMinut, tmpSekund, 0, 0, 0, 0 };
 
-            PoslatData(tmpData, EnumCommDataName.CmdPotvrzovaciZpravaSetTime);
+            PoslatData(tmpData, EnumCommDataName.SetCjTime);
 
             CekamOdpoved(tmpData);
         }
@@ -1860,7 +1861,7 @@ namespace HomeControl.Communication
             byte[] tmpData = new byte[] { 9, 0x54, 0x50, 0, 0x20, 0x20, 0x20, 0, 0, 0, 0 };
             tmpData[3] = CurrentData.mCjData.Typ_CJ;
 
-            PoslatData(tmpData, EnumCommDataName.CmdSetMasterHardwareConfig);
+            PoslatData(tmpData, EnumCommDataName.SetCjType);
 
             CekamOdpoved(tmpData);
         }
@@ -1891,7 +1892,7 @@ namespace HomeControl.Communication
             UpdateStatusBarText(LanguageMethods.GetStringFromResource("TextProStatusBar_PosilamDovolenou"));
             byte[] tmpData = { 14, tmpRok, tmpMesic, tmpDen, tmpHodiny, tmpMinuty, tmpTemp, 0, 0, 0, 0 };
 
-            PoslatData(tmpData, EnumCommDataName.CmdSetDbBlackout);
+            PoslatData(tmpData, EnumCommDataName.SetVacationEnd);
 
             CekamOdpoved(tmpData);
         }
@@ -1903,7 +1904,7 @@ namespace HomeControl.Communication
             byte tmpRozsirenyModPrikazu = Prevody.PoleBituNaByte(0, 7, tmpPoleBituRozsirenyMod);
             byte[] tmpData = { 6, 0, 0, 0, 5, tmpRozsirenyModPrikazu, 0, 0, 0, 0, 0 };
 
-            PoslatData(tmpData, EnumCommDataName.CmdCheckPossibleValChanges);
+            PoslatData(tmpData, EnumCommDataName.CheckDesiredValues);
 
             CekamOdpoved(tmpData);
         }
@@ -1924,7 +1925,7 @@ namespace HomeControl.Communication
             UpdateStatusBarText(LanguageMethods.GetStringFromResource("TextProStatusBar_NastavujiRegulacniRezim"));
             byte[] tmpData = new byte[] { 6, 0, 0, 0, 5, tmpRozsirenyModPrikazu, 0, 0, 0, 0, 0 };
 
-            PoslatData(tmpData, EnumCommDataName.CmdCjPozadavekProUpdate);
+            PoslatData(tmpData, EnumCommDataName.SetCjBehavior);
 
             CekamOdpoved(tmpData);
         }
@@ -1983,7 +1984,7 @@ namespace HomeControl.Communication
         {
             UpdateStatusBarText(string.Format(LanguageMethods.GetStringFromResource("TextProStatusBar_NacitaniProgramuCJ"), cisloProgramu));
 
-            PoslatData(new byte[] { 6, 0, 0, 0, 3, cisloProgramu, 0, 0, 0, 0, 0 }, EnumCommDataName.CmdRequestLoadProgram);
+            PoslatData(new byte[] { 6, 0, 0, 0, 3, cisloProgramu, 0, 0, 0, 0, 0 }, EnumCommDataName.GetProgramFromCj);
             CekamOdpoved(new byte[] { 5, cisloProgramu, 0x17, 0, 0, 0, 0 });
         }
 
@@ -2091,7 +2092,7 @@ namespace HomeControl.Communication
         {
             byte tmpKodPrvku = ModulesMethods.KodPrvkuDleNazvuPrvku(NazevPrvku);
             bool tmpAktivace = false;
-            CommunicationTags.mCitacKomunikaceCj = CommunicationTags.mCitacKomunikaceCj + 1;
+            CommunicationTags.mCitacKomunikaceCj = (byte)(CommunicationTags.mCitacKomunikaceCj + 1);
 
             byte tmpPoradi = (byte)ModulesMethods.AddressTheFirstModuleToSendChangesToMaster(NazevPrvku, false);
 
@@ -2148,7 +2149,7 @@ namespace HomeControl.Communication
             tmpData[3] = tmpKodPrvku;
             tmpData[4] = tmpRezim;
 
-            PoslatData(tmpData, EnumCommDataName.CmdRequestStatus);
+            PoslatData(tmpData, EnumCommDataName.GetModuleState);
             // A status reply starts with 05, not the 06 that was sent, so the stored expectation
             // is changed after the send.
             tmpData[0] = 5;
@@ -2164,7 +2165,7 @@ namespace HomeControl.Communication
             // again.
             CommunicationTags.mZjistitAktualniTeplotuCj = false;
 
-            PoslatData(new byte[] { 0x6, 0, 0, 0, 5, 0, 4, 0, 0, 0, 0 }, EnumCommDataName.CmdBaseUnitTemperatureRequest);
+            PoslatData(new byte[] { 0x6, 0, 0, 0, 5, 0, 4, 0, 0, 0, 0 }, EnumCommDataName.GetCjTemp);
 
             CekamOdpoved(new byte[] { 0x5, 4, 0, 0, 0, 0, 0 });
         }
@@ -2176,7 +2177,7 @@ namespace HomeControl.Communication
         {
             UpdateStatusBarText();
 
-            PoslatData(new byte[] { 0x6, 0, 0, 0, 0x5, 0, 0x8, 0x0, 0, 0, 0 }, EnumCommDataName.CmdDetekcePrvkuSpinajicihoKotel);
+            PoslatData(new byte[] { 0x6, 0, 0, 0, 0x5, 0, 0x8, 0x0, 0, 0, 0 }, EnumCommDataName.GetWhatModuleSwitchedBoiler);
 
             CekamOdpoved(new byte[] { 0x5, 0x8, 0x0, 0, 0, 0, 0 });
         }
@@ -2188,7 +2189,7 @@ namespace HomeControl.Communication
         {
             UpdateStatusBarText(LanguageMethods.GetStringFromResource("TextProStatusBar_ZjistujiKonfiguraciPrvku"));
 
-            PoslatData(new byte[] { 0x6, 0, 0, 0, 0x2, 0x2, 0, 0, 0, 0, 0 }, EnumCommDataName.CmdGetConfiguredModules);
+            PoslatData(new byte[] { 0x6, 0, 0, 0, 0x2, 0x2, 0, 0, 0, 0, 0 }, EnumCommDataName.GetConfiguredModules);
 
             CekamOdpoved(new byte[] { 0x6, 0, 0x1, 0, 0, 0, 0 });
         }
@@ -2199,7 +2200,7 @@ namespace HomeControl.Communication
         private static void Send_ZjistitChybyCJ()
         {
             UpdateStatusBarText();
-            PoslatData(new byte[] { 0x6, 0, 0, 0, 0x5, 0, 0x15, 0, 0, 0, 0 }, EnumCommDataName.CmdGetErrorList);
+            PoslatData(new byte[] { 0x6, 0, 0, 0, 0x5, 0, 0x15, 0, 0, 0, 0 }, EnumCommDataName.GetCjErrors);
 
             CekamOdpoved(new byte[] { 0x5, 0xf, 0, 0, 0, 0, 0 });
             // The error query runs once per flag, even if no reply arrives.
@@ -2218,7 +2219,7 @@ namespace HomeControl.Communication
             byte tmpKodPrvku = ModulesMethods.KodPrvkuDleNazvuPrvku(Prvek);
             UpdateStatusBarText(string.Format(LanguageMethods.GetStringFromResource("TextProStatusBar_ZjistujiNastaveniPrvku"), Prvek));
 
-            PoslatData(new byte[] { 0x6, 0, AdresaPrvku, tmpKodPrvku, 0x2, 0x20, 0x20, 0, 0, 0, 0 }, EnumCommDataName.CmdInquiryForModuleParameters);
+            PoslatData(new byte[] { 0x6, 0, AdresaPrvku, tmpKodPrvku, 0x2, 0x20, 0x20, 0, 0, 0, 0 }, EnumCommDataName.GetModuleConfiguration);
 
             CekamOdpoved(new byte[] { 0x5, 0, AdresaPrvku, 0, 0, 0, 0 });
         }
@@ -2230,7 +2231,7 @@ namespace HomeControl.Communication
         {
             UpdateStatusBarText(LanguageMethods.GetStringFromResource("TextProStatusBar_NacteniDovoleneCJ"));
 
-            PoslatData(new byte[] { 0x6, 0, 0, 0, 0x5, 0, 0x7, 0, 0, 0, 0 }, EnumCommDataName.CmdGetDatumKonceDovolene);
+            PoslatData(new byte[] { 0x6, 0, 0, 0, 0x5, 0, 0x7, 0, 0, 0, 0 }, EnumCommDataName.GetVacationSettings);
 
             CekamOdpoved(new byte[] { 0x5, 0, 0, 0, 0, 0, 0 });
         }
@@ -2243,37 +2244,37 @@ namespace HomeControl.Communication
         {
             byte[] tmpString = new byte[2];
             string tmpNazev = String.Empty;
-            EnumCommDataName tmpCmd = EnumCommDataName.CmdInquiryForSpecialParameter;
+            EnumCommDataName tmpCmd = EnumCommDataName.GetParameterValue;
 
             switch (NazevParametru)
             {
-                case Parametry.CommInterval:
+                case Parametry.KomunikacniInterval:
                     tmpString[0] = 0x43;
                     tmpString[1] = 0x4b;
                     break;
-                case Parametry.VacationTimeEnd:
+                case Parametry.KonecDovolene:
                     Send_ZjistitKonecDovolene();
                     return;
-                case Parametry.MaxRegTemp:
+                case Parametry.MaximalniPovolenaTeplota:
                     tmpString[0] = 0x4d;
                     tmpString[1] = 0x58;
                     break;
-                case Parametry.MinRegTemp:
+                case Parametry.MinimalniPovolenaTeplota:
                     tmpString[0] = 0x4d;
                     tmpString[1] = 0x49;
                     break;
-                case Parametry.OffsetHdValves:
+                case Parametry.OffsetHD:
                     tmpString[0] = 0x5a;
                     tmpString[1] = 0x48;
                     break;
-                case Parametry.RegulationMode:
+                case Parametry.RezimRegulace:
                     tmpString[0] = 0x50;
                     tmpString[1] = 0x5a;
                     break;
-                case Parametry.CjMode:
+                case Parametry.TypCJ:
                     tmpString[0] = 0x54;
                     tmpString[1] = 0x50;
-                    tmpCmd = EnumCommDataName.CmdInquiryForSpecialParameter2;
+                    tmpCmd = EnumCommDataName.GetCjType;
                     break;
             }
 
@@ -2294,7 +2295,7 @@ namespace HomeControl.Communication
         {
             UpdateStatusBarText(LanguageMethods.GetStringFromResource("TextProStatusBar_ZjistujiTypCJ"));
 
-            PoslatData(new byte[] { 0x6, 0, 0, 0, 0x5, 0, 0x3, 0, 0, 0, 0 }, EnumCommDataName.CmdGetHardwareCj);
+            PoslatData(new byte[] { 0x6, 0, 0, 0, 0x5, 0, 0x3, 0, 0, 0, 0 }, EnumCommDataName.GetCjHardwareconfiguration);
 
             CekamOdpoved(new byte[] { 0x5, 3, 0, 0, 0, 0, 0 });
         }
@@ -2315,37 +2316,37 @@ namespace HomeControl.Communication
 
             if (CommunicationTags.mZjistitKonecDovolene)
             {
-                Send_ZjistitKonstantu(Parametry.VacationTimeEnd);
+                Send_ZjistitKonstantu(Parametry.KonecDovolene);
                 return true;
             }
 
             if (CommunicationTags.mZjistitMinimalniPovolenouTeplotu)
             {
-                Send_ZjistitKonstantu(Parametry.MinRegTemp);
+                Send_ZjistitKonstantu(Parametry.MinimalniPovolenaTeplota);
                 return true;
             }
 
             if (CommunicationTags.mZjistitMaximalniPovolenouTeplotu)
             {
-                Send_ZjistitKonstantu(Parametry.MaxRegTemp);
+                Send_ZjistitKonstantu(Parametry.MaximalniPovolenaTeplota);
                 return true;
             }
 
             if (CommunicationTags.mZjistitOffsetHdVentilu)
             {
-                Send_ZjistitKonstantu(Parametry.OffsetHdValves);
+                Send_ZjistitKonstantu(Parametry.OffsetHD);
                 return true;
             }
 
             if (CommunicationTags.mZjistitKomunikacniInterval)
             {
-                Send_ZjistitKonstantu(Parametry.CommInterval);
+                Send_ZjistitKonstantu(Parametry.KomunikacniInterval);
                 return true;
             }
 
             if (CommunicationTags.mZjistitRezimRegulace)
             {
-                Send_ZjistitKonstantu(Parametry.RegulationMode);
+                Send_ZjistitKonstantu(Parametry.RezimRegulace);
                 return true;
             }
 

@@ -11,13 +11,13 @@ namespace HomeControl.Communication
         private const string cmDeviceDescription = "QUAMEMEX_PH_CJ_USB";
 
         /// <summary>
-        /// Looks up the adapter by description and returns Ok with its COM port name in
-        /// SerialPortName; otherwise SerialPortNotFound when other serial ports exist, or
-        /// SerialPortNotAvailable with the name set to "none" when there are none.
+        /// Looks up the adapter by description and returns ControlUnitFound with its COM port name in
+        /// SerialPortName; otherwise ControlUnitNotFound when other serial ports exist, or
+        /// SerialPortNotFound with the name set to "none" when there are none.
         /// </summary>
         public Enumerations.SerialCommunicationEnum SerialPortCj(ref string SerialPortName)
         {
-            var ret = Enumerations.SerialCommunicationEnum.SerialPortNotFound;
+            var ret = Enumerations.SerialCommunicationEnum.ControlUnitNotFound;
 
             try
             {
@@ -31,7 +31,7 @@ namespace HomeControl.Communication
                     // The port is opened only to read its COM port name, so it is closed again
                     // below.
                     ftdiDevice.GetCOMPort(out SerialPortName);
-                    ret = Enumerations.SerialCommunicationEnum.Ok;
+                    ret = Enumerations.SerialCommunicationEnum.ControlUnitFound;
                     mSerialPortfound = true;
                 }
                 else
@@ -39,23 +39,23 @@ namespace HomeControl.Communication
                     mSerialPortfound = false;
                     if (SerialPortCount > 0)
                     {
-                        ret = Enumerations.SerialCommunicationEnum.SerialPortNotFound;
+                        ret = Enumerations.SerialCommunicationEnum.ControlUnitNotFound;
                     }
                     else
                     {
-                        ret = Enumerations.SerialCommunicationEnum.SerialPortNotAvailable;
+                        ret = Enumerations.SerialCommunicationEnum.SerialPortNotFound;
                         SerialPortName = "none";
                     }
                 }
 
                 // Close runs only on the success path; an exception skips it and returns
-                // SerialPortNotFound after showing the error.
+                // ControlUnitNotFound after showing the error.
                 if (ftdiDevice.IsOpen)
                     ftdiDevice.Close();
             }
             catch (Exception ex)
             {
-                MessageMethods.ErrorMessage(ex.Message, ex.Source);
+                UzivatelskaHlaseni.ChyboveHlaseni(ex.Message, ex.Source);
             }
 
             return ret;
@@ -81,7 +81,7 @@ namespace HomeControl.Communication
             }
             catch (Exception ex)
             {
-                MessageMethods.ErrorMessage(ex.Message, ex.Source);
+                UzivatelskaHlaseni.ChyboveHlaseni(ex.Message, ex.Source);
                 return null;
 
             }
