@@ -917,9 +917,17 @@ namespace DevComponents.DotNetBar.Controls
         public ElementStyle Border { get; } = new ElementStyle();
     }
 
+    /// <summary>Combo box; with an owner-draw mode set it draws its items' text itself.</summary>
     public class ComboBoxEx : ComboBox
     {
         public eDotNetBarStyle Style { get; set; }
+
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0) TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter);
+            base.OnDrawItem(e);
+        }
     }
 
     public class ListViewEx : ListView
@@ -940,11 +948,9 @@ namespace DevComponents.DotNetBar.Rendering
         public GradientColorTable(Color start, Color end)
         {
             Start = start;
-            End = end;
         }
 
         public Color Start { get; set; }
-        public Color End { get; set; }
         public eGradientType GradientType { get; set; }
         public int LinearGradientAngle { get; set; }
     }

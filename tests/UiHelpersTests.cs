@@ -1,0 +1,86 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using HomeControl.CustomControls;
+using HomeControl.DataItems;
+using HomeControl.GeneralHelper;
+using HomeControl.HcData;
+using Xunit;
+
+namespace HomeControl.Tests
+{
+    [Collection("CurrentData")]
+    public class UiHelpersTests
+    {
+        [Fact]
+        public void QuestionReturnsTheButtonTheUserPressed()
+        {
+            Assert.Equal(DialogResult.Yes, DialogAnswer.Press(m => m.buttonOk, () => UzivatelskaHlaseni.Otazka("?", "Test")));
+            Assert.Equal(DialogResult.Cancel, DialogAnswer.Press(m => m.buttonCancel, () => UzivatelskaHlaseni.Otazka("?", "Test")));
+        }
+
+        [Fact]
+        public void TemperatureSelectorKeepsItsValueWithinItsLimits()
+        {
+            using (VolicTeploty volic = new VolicTeploty())
+            {
+                volic.MinimalniTeplota = 5;
+                volic.MaximalniTeplota = 30;
+                volic.Teplota = 35;
+                Assert.Equal(30m, volic.Teplota);
+                volic.Teplota = 2;
+                Assert.Equal(5m, volic.Teplota);
+                volic.Teplota = 21.7m;
+                Assert.Equal(21.5m, volic.Teplota);
+            }
+        }
+
+        [Fact]
+        public void ProgramSwitchStepsThroughThePrograms()
+        {
+            using (PrepinacProgramu prepinac = new PrepinacProgramu())
+            {
+                prepinac.SourceProgram = CurrentData.mPrograms[0];
+                prepinac.CisloProgramu = 0;
+                Assert.Equal(1, prepinac.CisloProgramu);
+                Klik(prepinac, "buttonProgramPlus_Click");
+                Assert.Equal(2, prepinac.CisloProgramu);
+                Klik(prepinac, "buttonProgramMinus_Click");
+                Klik(prepinac, "buttonProgramMinus_Click");
+                Assert.Equal(1, prepinac.CisloProgramu);
+                prepinac.CisloProgramu = 200;
+                Assert.Equal(22, prepinac.CisloProgramu);
+                Klik(prepinac, "buttonProgramPlus_Click");
+                Assert.Equal(22, prepinac.CisloProgramu);
+            }
+        }
+
+        private static void Klik(object control, string handler)
+        {
+            control.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(control, new object[] { control, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void LanguageValueInTheRegistryPicksTheTexts()
+        {
+            int puvodni = ObecneMetody.ReadValueFromRegistry("language");
+            try
+            {
+                ObecneMetody.SaveValueToRegistry("language", (int)LanguageMethods.LanguageNames.CZ);
+                Assert.Equal("Vypnuto", LanguageMethods.GetStringFromResource("Text_Vypnut"));
+                ObecneMetody.SaveValueToRegistry("language", (int)LanguageMethods.LanguageNames.DE);
+                Assert.Equal("Aus", LanguageMethods.GetStringFromResource("Text_Vypnut"));
+                ObecneMetody.SaveValueToRegistry("language", (int)LanguageMethods.LanguageNames.EN);
+                Assert.Equal("Off", LanguageMethods.GetStringFromResource("Text_Vypnut"));
+                // An unknown number keeps English.
+                ObecneMetody.SaveValueToRegistry("language", 7);
+                Assert.Equal("en-US", LanguageMethods.CurrentCultureInfo.Name);
+            }
+            finally
+            {
+                ObecneMetody.SaveValueToRegistry("language", Math.Max(puvodni, 0));
+            }
+        }
+    }
+}
