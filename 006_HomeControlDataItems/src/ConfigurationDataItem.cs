@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using static HomeControl.Constants.Enumerations;
+using HomeControl.Constants.Enumerations;
 using HomeControl.DataItems.IoT;
 
 namespace HomeControl.DataItems

@@ -1,4 +1,4 @@
-using static HomeControl.Constants.Enumerations;
+using HomeControl.Constants.Enumerations;
 
 namespace HomeControl.DataItems
 {

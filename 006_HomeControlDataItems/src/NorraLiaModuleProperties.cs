@@ -1,5 +1,5 @@
 using System.Runtime.Serialization;
-using static HomeControl.Constants.Enumerations;
+using HomeControl.Constants.Enumerations;
 
 namespace HomeControl.DataItems
 {

@@ -1,7 +1,7 @@
 #region Using
 
 using HomeControl.Constants;
-using static HomeControl.Constants.Enumerations;
+using HomeControl.Constants.Enumerations;
 using HomeControl.Constants.TagsData.Local;
 using System.Collections.Generic;
 
