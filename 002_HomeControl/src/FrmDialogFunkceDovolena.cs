@@ -226,6 +226,8 @@ namespace HomeControl
             NacistNastaveniDovolene();
             // Runs after loading because it needs mDovolena.
             NastavTlactika(mDovolena);
+            // A date picked after loading counts as a change, like the time and the temperature.
+            dateTimeInput1.ValueChanged += (s, a) => mNastaveniZmeneno = true;
         }
 
         // Exit

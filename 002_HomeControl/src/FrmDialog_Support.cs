@@ -187,7 +187,7 @@ namespace HomeControl
       this.panelNadpis.Dock = DockStyle.Fill;
       this.panelNadpis.Location = new Point(20, 0);
       this.panelNadpis.Name = "panelNadpis";
-      this.panelNadpis.Padding = new Padding(0, 20, 5, 20);
+      this.panelNadpis.Padding = new Padding(0, 10, 5, 10);
       this.panelNadpis.Size = new Size(574, 70);
       this.panelNadpis.TabIndex = 93;
       this.superTooltip1.LicenseKey = "YOUR-LICENSE-KEY";

@@ -1159,7 +1159,6 @@ namespace HomeControl
             // 
             // progressBarMinimalniTeplota
             // 
-            progressBarMinimalniTeplota.AutoSize = true;
             progressBarMinimalniTeplota.BackColor = Color.Transparent;
             progressBarMinimalniTeplota.BorderStyle = BorderStyle.FixedSingle;
             progressBarMinimalniTeplota.EnableAllObjects = true;
@@ -1183,7 +1182,6 @@ namespace HomeControl
             // 
             // progressBarMaximalniTeplota
             // 
-            progressBarMaximalniTeplota.AutoSize = true;
             progressBarMaximalniTeplota.BackColor = Color.Transparent;
             progressBarMaximalniTeplota.BorderStyle = BorderStyle.FixedSingle;
             progressBarMaximalniTeplota.EnableAllObjects = true;
@@ -1207,7 +1205,6 @@ namespace HomeControl
             // 
             // progressBarOffsetHD
             // 
-            progressBarOffsetHD.AutoSize = true;
             progressBarOffsetHD.BackColor = Color.Transparent;
             progressBarOffsetHD.BorderStyle = BorderStyle.FixedSingle;
             progressBarOffsetHD.EnableAllObjects = true;
@@ -1231,7 +1228,6 @@ namespace HomeControl
             // 
             // progressBarKomunikacniInterval
             // 
-            progressBarKomunikacniInterval.AutoSize = true;
             progressBarKomunikacniInterval.BackColor = Color.Transparent;
             progressBarKomunikacniInterval.BorderStyle = BorderStyle.FixedSingle;
             progressBarKomunikacniInterval.EnableAllObjects = true;

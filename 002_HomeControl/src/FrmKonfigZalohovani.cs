@@ -93,7 +93,7 @@ namespace HomeControl
 			{
 				// The list shows bare names. Every handler rebuilds the path as folder + name +
 				// extension, so this stripping must stay the inverse of that.
-				fileName = f.Replace(ObecneVar.AdresarZaloh, "");
+				fileName = Path.GetFileName(f);
 				fileName = fileName.Replace(Konstanty.BackupFileExtension, "");
 				this.VlozitNazevZalohy(fileName);
 			}
@@ -146,10 +146,15 @@ namespace HomeControl
 				{
 					string fileName = this.listViewFiles.SelectedItems[0].Text;
 					XmlDataParser backup = new XmlDataParser();
-					string file = ObecneVar.AdresarZaloh + fileName + ".xml";
+					string file = ObecneVar.AdresarZaloh + fileName + Konstanty.BackupFileExtension;
+					if (!File.Exists(file))
+					{
+						UzivatelskaHlaseni.ChyboveHlaseni(file, sTitle);
+						return;
+					}
 					// The loaded data replaces CurrentData.mCjData before the save below, so that
 					// save writes the restored configuration.
-					CurrentData.mCjData = backup.LoadData(CurrentData.mCjData, file);
+					CurrentData.mCjData = backup.LoadData(new CJ(), file);
 					backup.SaveData(CurrentData.mCjData);
 					base.DialogResult = DialogResult.OK;
 					base.Close();
@@ -188,7 +193,7 @@ namespace HomeControl
 		{
 			try
 			{
-				Process.Start("explorer.exe", "C:\\ProgramData\\WELDANIX CZ s.r.o\\HomeControl\\Backup");
+				Process.Start("explorer.exe", ObecneVar.AdresarZaloh);
 			}
 			catch (Exception)
 			{

@@ -41,9 +41,14 @@ namespace DevComponents.Editors.DateTimeAdv
         public DayOfWeek[] WeeklyMarkedDays { get; set; }
     }
 
-    /// <summary>Date picker; a Value outside MinDate..MaxDate is moved to the nearer limit.</summary>
+    /// <summary>Date picker in the short date format; a Value outside MinDate..MaxDate is moved to the nearer limit.</summary>
     public class DateTimeInput : DateTimePicker, ISupportInitialize
     {
+        public DateTimeInput()
+        {
+            Format = DateTimePickerFormat.Short;
+        }
+
         public bool AntiAlias { get; set; }
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public InputButtonSettings ButtonClear { get; } = new InputButtonSettings();

@@ -391,12 +391,12 @@ namespace DevComponents.DotNetBar.SuperGrid
             int total = ClientSize.Width - (scrollBar.Visible ? scrollBar.Width : 0), fixedWidth = 0, fillWidth = 0;
             foreach (GridColumn c in columns)
             {
-                if (IsFill(c)) fillWidth += Math.Max(1, c.Width); else fixedWidth += c.Width;
+                if (IsFill(c)) fillWidth += Math.Max(1, c.Width); else fixedWidth += Math.Max(c.MinimumWidth, c.Width);
             }
             for (int i = 0; i < columns.Count; i++)
             {
                 GridColumn c = columns[i];
-                widths[i] = IsFill(c) ? Math.Max(c.MinimumWidth, (total - fixedWidth) * Math.Max(1, c.Width) / fillWidth) : c.Width;
+                widths[i] = Math.Max(c.MinimumWidth, IsFill(c) ? (total - fixedWidth) * Math.Max(1, c.Width) / fillWidth : c.Width);
             }
             return widths;
         }
@@ -471,9 +471,9 @@ namespace DevComponents.DotNetBar.SuperGrid
                         g.FillRectangle(brush, r);
                     }
                     object value = row.Cells[i].Value;
-                    if (value is int percent && column.EditorType != null && typeof(GridProgressBarXEditControl).IsAssignableFrom(column.EditorType))
+                    if ((value is int || value is byte) && column.EditorType != null && typeof(GridProgressBarXEditControl).IsAssignableFrom(column.EditorType))
                     {
-                        g.FillRectangle(Brushes.LightGreen, r.X + 2, r.Y + 2, Math.Max(0, Math.Min(100, percent)) * (r.Width - 4) / 100, r.Height - 4);
+                        g.FillRectangle(Brushes.LightGreen, r.X + 2, r.Y + 2, Math.Max(0, Math.Min(100, Convert.ToInt32(value))) * (r.Width - 4) / 100, r.Height - 4);
                     }
                     TextRenderer.DrawText(g, Convert.ToString(value), CellFont(column), r, row.IsSelected ? SystemColors.HighlightText : ForeColor,
                         TextFormatFlags.VerticalCenter | (column.CellStyles.Default.Alignment == Alignment.MiddleCenter ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left));
