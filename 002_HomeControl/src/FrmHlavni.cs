@@ -32,6 +32,7 @@ namespace HomeControl
         {
             bar1.Dock = DockStyle.Top;
             bar1.AutoSize = true;
+            bar1.WrapContents = true;
             bar1.Items.AddRange(new BaseItem[] { buttonItemPripojit, buttonItemOdpojit, buttonItemNastaveniCJ,
                 buttonItemDovolena, buttonItemTabulkaHodnot, buttonItemZalohovani, buttonItemJazyk, buttonItemPodpora });
             buttonItemPripojit.Click += (s, e) => Pripojit();
