@@ -72,19 +72,18 @@ namespace HomeControl.GeneralHelper
                     DateTime now = DateTime.Now;
                     for (int i = 0; i < casy.Length; i++)
                     {
-                        // Before the first step of the day, the last step of an earlier day
-                        // applies. This lookup uses index den-2 and wraps to day 5 for den 1, so
-                        // den 0 throws and falls back to 17.
+                        // Before the first step of the day, the last step of the day before
+                        // applies (Sunday's for Monday).
                         if (i == 0 & now.TimeOfDay < casy[i].TimeOfDay)
                         {
-                            if (den == 1)
+                            if (den == 0)
                             {
-                                temp = program.Days[5].Steps[5].Temperature;
+                                temp = program.Days[6].Steps[5].Temperature;
                                 break;
                             }
                             else
                             {
-                                temp = program.Days[den - 2].Steps[5].Temperature;
+                                temp = program.Days[den - 1].Steps[5].Temperature;
                                 break;
                             }
                         }

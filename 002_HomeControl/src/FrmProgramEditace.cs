@@ -498,12 +498,12 @@ namespace HomeControl
             {
 
                 HcData.CurrentData.mPrograms[mCisloProgramu].TemperatureProgram = true;
-                // Rising times are checked here, but a failure only beeps and the rows below are
-                // still written.
+                // Rising times are checked here; a failure beeps and nothing is written.
                 this.KontrolaMaximalnichCasu();
                 if (labelItemStatus.Text != string.Empty)
                 {
                     Zvuky.Pipnuti(true);
+                    return;
                 }
                 // Obsah tabulky porovnat s programem a pøípadnì zmnìny uložit. 
                 // Na konci uložit celý program a nastavit aby se celý pøepsal do konektoru po pøipojení
@@ -532,7 +532,7 @@ namespace HomeControl
 
 
                 }
-                ModulesMethods.SetTemperatureForAutomaticModetoAllModules(mCisloProgramu);
+                ModulesMethods.SetTemperatureForAutomaticModetoAllModules((byte)(mCisloProgramu + 1));
 
                 // This is set last, after all rows and module temperatures are written, so the
                 // whole program is marked for sending to the master controller.

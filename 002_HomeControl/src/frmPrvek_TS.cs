@@ -175,10 +175,6 @@ namespace HomeControl
                 labelKomunikace.Image = Ikony.StavKomunikace(!mTs.Properties.CommError);
                 labelVystup.Enabled = !mTs.Properties.CommError;
 
-                // AssignedProgram is 1-based and mPrograms is 0-based, so program 1 maps to index
-                // 0.
-                PrepnoutProgram(mTs.AssignedProgram - 1);
-
                 if (mTs.Properties.CommError)
                 {
                     // With a communication error, output is shown off regardless of RelayState.
@@ -284,7 +280,7 @@ namespace HomeControl
                             break;
                         case OvladacRezimu.RezimyProvozu.Man:
                             provoznirezim = Enumerace.ProvozniRezimy.Man;
-                            mTs.SetTempAutomaticMode = teplota;
+                            mTs.SetTempManualMode = teplota;
                             break;
                     }
                 }

@@ -315,13 +315,17 @@ namespace HomeControl.CustomControls
             if (sender is CheckBox)
             {
                 CheckBox checkBox = (CheckBox)sender;
+                // Mono fills a checked flat button with CheckedBackColor only while it has focus,
+                // so the fill follows the state here (unchecked: the dark button colour).
                 if (checkBox.Checked)
                 {
                     checkBox.ForeColor = CustomVariables.mCheckedButtonTextColor;
+                    checkBox.BackColor = checkBox.FlatAppearance.CheckedBackColor;
                 }
                 else
                 {
                     checkBox.ForeColor = CustomVariables.mUnCheckedButtonTextColor;
+                    checkBox.BackColor = CustomVariables.mCheckedButtonTextColor;
                 }
             }
         }

@@ -241,14 +241,15 @@ namespace HomeControl.CustomControls
                     {
                         if (i == 0 & aktualniCas.TimeOfDay < pocatecniCasy[i].TimeOfDay)
                         {
-                            if (denVtydnu == 1)
+                            // Before the first step, the last step of the day before applies.
+                            if (denVtydnu == 0)
                             {
-                                vystup = topneTeploty[6];
+                                vystup = this.SourceProgram.Days[6].Steps[5].Temperature;
                                 break;
                             }
                             else
                             {
-                                vystup = topneTeploty[denVtydnu - 2];
+                                vystup = this.SourceProgram.Days[denVtydnu - 1].Steps[5].Temperature;
                                 break;
                             }
                         }
