@@ -59,8 +59,10 @@ namespace HomeControl.Tests
         private static void KliknoutNaRezim(Form okno, string tlacitko) => Kliknout(Pole<CheckBox>(Pole<OvladacRezimu>(okno, "ovladacRezimu1"), tlacitko));
 
         /// <summary>Presses the window's button (a handler that may ask to save) and answers Yes.</summary>
-        private static void Stisknout(Form okno, string handler) =>
-            DialogAnswer.Press(m => m.buttonOk, () => { Volat(okno, handler, null, EventArgs.Empty); return true; });
+        private static void Stisknout(Form okno, string handler)
+        {
+            using (new MessageAnswers(true)) Volat(okno, handler, null, EventArgs.Empty);
+        }
 
         [Fact]
         public void HdWindowStoresANewModeTemperatureAndPriorityWithTheSendFlag()

@@ -15,8 +15,11 @@ namespace HomeControl.Tests
         [Fact]
         public void QuestionReturnsTheButtonTheUserPressed()
         {
-            Assert.Equal(DialogResult.Yes, DialogAnswer.Press(m => m.buttonOk, () => UzivatelskaHlaseni.Otazka("?", "Test")));
-            Assert.Equal(DialogResult.Cancel, DialogAnswer.Press(m => m.buttonCancel, () => UzivatelskaHlaseni.Otazka("?", "Test")));
+            using (new MessageAnswers(true, false))
+            {
+                Assert.Equal(DialogResult.Yes, UzivatelskaHlaseni.Otazka("?", "Test"));
+                Assert.Equal(DialogResult.Cancel, UzivatelskaHlaseni.Otazka("?", "Test"));
+            }
         }
 
         [Fact]
