@@ -12,6 +12,8 @@ using HomeControl.HcData;
 using Xunit;
 using static HomeControl.DataItems.Enumerace;
 
+using static HomeControl.Tests.Soukrome;
+
 namespace HomeControl.Tests
 {
     /// <summary>
@@ -45,10 +47,6 @@ namespace HomeControl.Tests
             CurrentData.mCjData = mCj;
             CurrentData.mPrograms = mPrograms;
         }
-
-        private static T Pole<T>(object o, string nazev) => (T)o.GetType().GetField(nazev, Vse).GetValue(o);
-
-        private static void Volat(object o, string nazev, params object[] argumenty) => o.GetType().GetMethod(nazev, Vse).Invoke(o, argumenty);
 
         private static void Kliknout(Control c, int kolikrat = 1)
         {

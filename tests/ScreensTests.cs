@@ -15,6 +15,8 @@ using Microsoft.Win32;
 using Xunit;
 using static HomeControl.DataItems.Enumerace;
 
+using static HomeControl.Tests.Soukrome;
+
 namespace HomeControl.Tests
 {
     [Collection("CurrentData")]
@@ -26,9 +28,7 @@ namespace HomeControl.Tests
 
         public ScreensTests()
         {
-            Save(typeof(CommunicationTags));
-            Save(typeof(ObecneVar));
-            Save(typeof(CurrentData));
+            ZapamatovatStaticke(mRestore, typeof(CommunicationTags), typeof(ObecneVar), typeof(CurrentData));
             foreach (FieldInfo f in typeof(CommunicationTags).GetFields().Where(f => f.FieldType == typeof(bool)))
                 f.SetValue(null, false);
             CurrentData.mCjData = new CJ();
@@ -45,28 +45,9 @@ namespace HomeControl.Tests
             Directory.Delete(mFolder, true);
         }
 
-        private void Save(Type type)
-        {
-            foreach (FieldInfo f in type.GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => !f.IsInitOnly && !f.IsLiteral))
-            {
-                object value = f.GetValue(null);
-                mRestore.Add(() => f.SetValue(null, value));
-            }
-        }
-
-        private static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Call(Form form, string name, params object[] args)
-        {
-            form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-        }
-
         private static void Click(Form form, string handler)
         {
-            Call(form, handler, form, EventArgs.Empty);
+            Volat(form, handler, form, EventArgs.Empty);
         }
 
         [Fact]
@@ -78,20 +59,20 @@ namespace HomeControl.Tests
             using (FrmKonfigCJ form = new FrmKonfigCJ())
             {
                 form.Show();
-                Get<DevComponents.DotNetBar.Controls.ComboBoxEx>(form, "comboBoxTypyCj").SelectedIndex = 1;
-                Get<DevComponents.DotNetBar.Controls.ComboBoxEx>(form, "comboBoxLetniRezim").SelectedIndex = 1;
-                Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(form, "dtpDatumServisu").Value = new DateTime(2027, 5, 6);
-                Get<CustomControls.ProgressBarHorizontal>(form, "progressBarMinimalniTeplota").Value = 85;
-                Call(form, "progressBarMinimalniTeplota_ButtonClick");
-                Get<CustomControls.ProgressBarHorizontal>(form, "progressBarMaximalniTeplota").Value = 200;
-                Call(form, "progressBarMaximalniTeplota_ButtonClick");
-                Get<CustomControls.ProgressBarHorizontal>(form, "progressBarOffsetHD").Value = 35;
-                Call(form, "progressBarOffsetHD_ButtonClick");
-                Get<CustomControls.ProgressBarHorizontal>(form, "progressBarKomunikacniInterval").Value = 7;
-                Call(form, "progressBarKomunikacniInterval_ButtonClick");
-                Get<CustomControls.ProgressBarHorizontal>(form, "progressBarHD").Value = 3;
-                Get<CustomControls.ProgressBarHorizontal>(form, "progressBarTS").Value = 2;
-                Call(form, "progressBarPrvku_ButtonClick");
+                Pole<DevComponents.DotNetBar.Controls.ComboBoxEx>(form, "comboBoxTypyCj").SelectedIndex = 1;
+                Pole<DevComponents.DotNetBar.Controls.ComboBoxEx>(form, "comboBoxLetniRezim").SelectedIndex = 1;
+                Pole<DevComponents.Editors.DateTimeAdv.DateTimeInput>(form, "dtpDatumServisu").Value = new DateTime(2027, 5, 6);
+                Pole<CustomControls.ProgressBarHorizontal>(form, "progressBarMinimalniTeplota").Value = 85;
+                Volat(form, "progressBarMinimalniTeplota_ButtonClick");
+                Pole<CustomControls.ProgressBarHorizontal>(form, "progressBarMaximalniTeplota").Value = 200;
+                Volat(form, "progressBarMaximalniTeplota_ButtonClick");
+                Pole<CustomControls.ProgressBarHorizontal>(form, "progressBarOffsetHD").Value = 35;
+                Volat(form, "progressBarOffsetHD_ButtonClick");
+                Pole<CustomControls.ProgressBarHorizontal>(form, "progressBarKomunikacniInterval").Value = 7;
+                Volat(form, "progressBarKomunikacniInterval_ButtonClick");
+                Pole<CustomControls.ProgressBarHorizontal>(form, "progressBarHD").Value = 3;
+                Pole<CustomControls.ProgressBarHorizontal>(form, "progressBarTS").Value = 2;
+                Volat(form, "progressBarPrvku_ButtonClick");
                 Click(form, "buttonItemPoslatCas_Click");
                 Assert.True(CommunicationTags.mPoslatCjCasPc);
 
@@ -136,16 +117,16 @@ namespace HomeControl.Tests
             using (FrmKonfigCJ form = new FrmKonfigCJ())
             {
                 form.Show();
-                Assert.Equal(1, Get<DevComponents.DotNetBar.Controls.ComboBoxEx>(form, "comboBoxTypyCj").SelectedIndex);
-                Assert.Equal(1, Get<DevComponents.DotNetBar.Controls.ComboBoxEx>(form, "comboBoxLetniRezim").SelectedIndex);
-                Assert.Equal(cj.RevisionDate, Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(form, "dtpDatumServisu").Value);
+                Assert.Equal(1, Pole<DevComponents.DotNetBar.Controls.ComboBoxEx>(form, "comboBoxTypyCj").SelectedIndex);
+                Assert.Equal(1, Pole<DevComponents.DotNetBar.Controls.ComboBoxEx>(form, "comboBoxLetniRezim").SelectedIndex);
+                Assert.Equal(cj.RevisionDate, Pole<DevComponents.Editors.DateTimeAdv.DateTimeInput>(form, "dtpDatumServisu").Value);
                 Assert.Equal(new[] { 80, 240, 40, 5, 2, 0, 1 }, new[] { "progressBarMinimalniTeplota", "progressBarMaximalniTeplota", "progressBarOffsetHD",
-                    "progressBarKomunikacniInterval", "progressBarHD", "progressBarPK", "progressBarTS" }.Select(n => Get<CustomControls.ProgressBarHorizontal>(form, n).Value));
+                    "progressBarKomunikacniInterval", "progressBarHD", "progressBarPK", "progressBarTS" }.Select(n => Pole<CustomControls.ProgressBarHorizontal>(form, n).Value));
 
-                Get<CustomControls.ProgressBarHorizontal>(form, "progressBarMinimalniTeplota").Value = 95;
-                Call(form, "progressBarMinimalniTeplota_ButtonClick");
-                Get<CustomControls.ProgressBarHorizontal>(form, "progressBarHD").Value = 5;
-                Call(form, "progressBarPrvku_ButtonClick");
+                Pole<CustomControls.ProgressBarHorizontal>(form, "progressBarMinimalniTeplota").Value = 95;
+                Volat(form, "progressBarMinimalniTeplota_ButtonClick");
+                Pole<CustomControls.ProgressBarHorizontal>(form, "progressBarHD").Value = 5;
+                Volat(form, "progressBarPrvku_ButtonClick");
                 using (MessageAnswers answers = new MessageAnswers(false))
                 {
                     Click(form, "buttonItemExit_Click");
@@ -167,14 +148,14 @@ namespace HomeControl.Tests
             using (FrmDialogFunkceDovolena form = new FrmDialogFunkceDovolena())
             {
                 form.Show();
-                Assert.True(Get<DevComponents.DotNetBar.ButtonX>(form, "buttonDovolenaVyp").Checked);
-                Get<DevComponents.DotNetBar.ButtonX>(form, "buttonDovolenaZap").PerformClick();
-                Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(form, "dateTimeInput1").Value = end;
+                Assert.True(Pole<DevComponents.DotNetBar.ButtonX>(form, "buttonDovolenaVyp").Checked);
+                Pole<DevComponents.DotNetBar.ButtonX>(form, "buttonDovolenaZap").PerformClick();
+                Pole<DevComponents.Editors.DateTimeAdv.DateTimeInput>(form, "dateTimeInput1").Value = end;
                 // 18:30 on the bar, which counts in tens of minutes.
-                Get<CustomControls.ProgressBarHorizontal>(form, "progressBarCas").Value = 111;
-                Call(form, "progressBarCas_ButtonClick");
-                Get<CustomControls.VolicTeploty>(form, "volicTeploty1").Teplota = 16.5m;
-                Call(form, "volicTeploty1__MouseClick");
+                Pole<CustomControls.ProgressBarHorizontal>(form, "progressBarCas").Value = 111;
+                Volat(form, "progressBarCas_ButtonClick");
+                Pole<CustomControls.VolicTeploty>(form, "volicTeploty1").Teplota = 16.5m;
+                Volat(form, "volicTeploty1__MouseClick");
                 using (MessageAnswers answers = new MessageAnswers(true))
                     Click(form, "buttonItemExit_Click");
             }
@@ -187,7 +168,7 @@ namespace HomeControl.Tests
 
         private static ListView Backups(FrmKonfigZalohovani form)
         {
-            return Get<ListView>(form, "listViewFiles");
+            return Pole<ListView>(form, "listViewFiles");
         }
 
         [Fact]
@@ -268,11 +249,11 @@ namespace HomeControl.Tests
                 using (FrmJazyk form = new FrmJazyk())
                 {
                     form.Show();
-                    ListView list = Get<ListView>(form, "listViewJazyky");
+                    ListView list = Pole<ListView>(form, "listViewJazyky");
                     list.Items.Cast<ListViewItem>().Single(i => i.Text == "Deutsch").Selected = true;
                     using (MessageAnswers answers = new MessageAnswers(true))
                     {
-                        Call(form, "listViewJazyky_MouseDoubleClick", list, new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0));
+                        Volat(form, "listViewJazyky_MouseDoubleClick", list, new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0));
                         Assert.Equal("Die Sprache wurde geändert.", answers.Texts.Single());
                     }
                     Assert.False(form.Visible);
@@ -305,11 +286,11 @@ namespace HomeControl.Tests
             using (FrmTabulkaHodnot form = new FrmTabulkaHodnot())
             {
                 form.Show();
-                ListView list = Get<ListView>(form, "listViewPrvku");
+                ListView list = Pole<ListView>(form, "listViewPrvku");
                 Assert.Equal(new[] { "HD Kuchyne", "TS Obyvak" }, list.Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[1].Text));
                 list.Items[0].Selected = true;
-                Call(form, "listViewPrvku_MouseClick", list, new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
-                GridPanel grid = Get<SuperGridControl>(form, "superGridHodnot").PrimaryGrid;
+                Volat(form, "listViewPrvku_MouseClick", list, new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+                GridPanel grid = Pole<SuperGridControl>(form, "superGridHodnot").PrimaryGrid;
                 Assert.Equal(new[] { $"{now}|21|19.5|60", $"{now.AddMinutes(10)}|21|20.5|30" },
                     grid.Rows.Select(r => string.Join("|", r.Cells.Select(c => c.Value is decimal d ? d.ToString(CultureInfo.InvariantCulture) : c.Value.ToString()))));
             }
@@ -326,10 +307,10 @@ namespace HomeControl.Tests
             using (FrmDialogFunkceDovolena form = new FrmDialogFunkceDovolena())
             {
                 form.Show();
-                Assert.True(Get<DevComponents.DotNetBar.ButtonX>(form, "buttonDovolenaZap").Checked);
-                Assert.Equal("7:20", Get<CustomControls.ProgressBarHorizontal>(form, "progressBarCas").ZobrazenyText);
-                Assert.Equal(12m, Get<CustomControls.VolicTeploty>(form, "volicTeploty1").Teplota);
-                Get<DevComponents.Editors.DateTimeAdv.DateTimeInput>(form, "dateTimeInput1").Value = end.Date.AddDays(3);
+                Assert.True(Pole<DevComponents.DotNetBar.ButtonX>(form, "buttonDovolenaZap").Checked);
+                Assert.Equal("7:20", Pole<CustomControls.ProgressBarHorizontal>(form, "progressBarCas").ZobrazenyText);
+                Assert.Equal(12m, Pole<CustomControls.VolicTeploty>(form, "volicTeploty1").Teplota);
+                Pole<DevComponents.Editors.DateTimeAdv.DateTimeInput>(form, "dateTimeInput1").Value = end.Date.AddDays(3);
                 using (MessageAnswers answers = new MessageAnswers(true))
                 {
                     Click(form, "buttonItemExit_Click");

@@ -12,6 +12,8 @@ using HomeControl.HcData;
 using Xunit;
 using static HomeControl.DataItems.Enumerace;
 
+using static HomeControl.Tests.Soukrome;
+
 namespace HomeControl.Tests
 {
     /// <summary>
@@ -50,8 +52,7 @@ namespace HomeControl.Tests
         public SerialCommTests(CjLink link)
         {
             mLink = link;
-            Save(typeof(CommunicationTags));
-            Save(typeof(ObecneVar));
+            ZapamatovatStaticke(mRestore, typeof(CommunicationTags), typeof(ObecneVar));
             CJ cj = CurrentData.mCjData;
             List<PRG> programs = CurrentData.mPrograms;
             List<byte> cekam = CommunicationTags.mCekamOdpovedOdCj.ToList();
@@ -80,15 +81,6 @@ namespace HomeControl.Tests
         public void Dispose()
         {
             mRestore.ForEach(a => a());
-        }
-
-        private void Save(Type type)
-        {
-            foreach (FieldInfo f in type.GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => !f.IsInitOnly && !f.IsLiteral))
-            {
-                object value = f.GetValue(null);
-                mRestore.Add(() => f.SetValue(null, value));
-            }
         }
 
         private static byte[] Telegram(params byte[] payload)

@@ -7,6 +7,8 @@ using HomeControl.GeneralHelper;
 using HomeControl.HcData;
 using Xunit;
 
+using static HomeControl.Tests.Soukrome;
+
 namespace HomeControl.Tests
 {
     [Collection("CurrentData")]
@@ -46,22 +48,16 @@ namespace HomeControl.Tests
                 prepinac.SourceProgram = CurrentData.mPrograms[0];
                 prepinac.CisloProgramu = 0;
                 Assert.Equal(1, prepinac.CisloProgramu);
-                Klik(prepinac, "buttonProgramPlus_Click");
+                Volat(prepinac, "buttonProgramPlus_Click", prepinac, EventArgs.Empty);
                 Assert.Equal(2, prepinac.CisloProgramu);
-                Klik(prepinac, "buttonProgramMinus_Click");
-                Klik(prepinac, "buttonProgramMinus_Click");
+                Volat(prepinac, "buttonProgramMinus_Click", prepinac, EventArgs.Empty);
+                Volat(prepinac, "buttonProgramMinus_Click", prepinac, EventArgs.Empty);
                 Assert.Equal(1, prepinac.CisloProgramu);
                 prepinac.CisloProgramu = 200;
                 Assert.Equal(22, prepinac.CisloProgramu);
-                Klik(prepinac, "buttonProgramPlus_Click");
+                Volat(prepinac, "buttonProgramPlus_Click", prepinac, EventArgs.Empty);
                 Assert.Equal(22, prepinac.CisloProgramu);
             }
-        }
-
-        private static void Klik(object control, string handler)
-        {
-            control.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(control, new object[] { control, EventArgs.Empty });
         }
 
         [Fact]
