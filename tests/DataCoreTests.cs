@@ -76,6 +76,29 @@ namespace HomeControl.Tests
         }
 
         [Fact]
+        public void LoadDataReadsEveryValueOfAFileWithoutWhitespace()
+        {
+            CJ cj = new CJ();
+            cj.RegulationMode = 2;
+            cj.RadiatorValvesOpensAt = 35;
+            cj.CommunicationIntervalWithModules = 7;
+            string file = Path.Combine(Path.GetTempPath(), "hcdata_" + Guid.NewGuid().ToString("N") + ".xml");
+            try
+            {
+                new XmlDataParser().SaveData(cj, file);
+                File.WriteAllText(file, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(file), @">\s+<", "><"));
+                CJ loaded = new XmlDataParser().LoadData(new CJ(), file);
+                Assert.Equal(2, loaded.RegulationMode);
+                Assert.Equal(35, loaded.RadiatorValvesOpensAt);
+                Assert.Equal(7, loaded.CommunicationIntervalWithModules);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void LoadDataOfAMissingFileKeepsTheUnit()
         {
             CJ cj = new CJ();

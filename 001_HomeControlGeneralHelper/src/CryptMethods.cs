@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 
@@ -6,16 +7,17 @@ namespace HomeControl.GeneralHelper
 {
     public class CryptMethods
     {
-        private const int cmBlockSize = 512;
+        private const int cmBlockSize = 128;
         private const int cmPassKeySize = 256;
-        private const string cmHashAlgorithm = "SHA1";
+        private const string cmHashAlgorithm = "SHA256";
         private const string cmPassKey = "PASSKEY_PLACEHOLDER";
+        private const string cmSalt = "HomeControl.CryptMethods";
 
         public string GeneratePassKey(string InputPassKey)
         {
-            int intIterations = 2;
-            byte[] arrSalt = Encoding.ASCII.GetBytes(InputPassKey);
-            var objDerivedPassword = new PasswordDeriveBytes(InputPassKey, arrSalt, cmHashAlgorithm, intIterations);
+            int intIterations = 100000;
+            byte[] arrSalt = Encoding.ASCII.GetBytes(cmSalt);
+            var objDerivedPassword = new Rfc2898DeriveBytes(InputPassKey, arrSalt, intIterations, new HashAlgorithmName(cmHashAlgorithm));
             return Convert.ToBase64String(objDerivedPassword.GetBytes(23));
         }
 
@@ -25,12 +27,13 @@ namespace HomeControl.GeneralHelper
             {
                 RijndaelManaged objAlgorithm = GetAesEncryption();
                 byte[] arrBuffer = Encoding.UTF8.GetBytes(InputString);
-                return Convert.ToBase64String(objAlgorithm.CreateEncryptor().TransformFinalBlock(arrBuffer, 0, arrBuffer.Length));
+                // The random IV of each call goes before the ciphertext.
+                return Convert.ToBase64String(objAlgorithm.IV.Concat(objAlgorithm.CreateEncryptor().TransformFinalBlock(arrBuffer, 0, arrBuffer.Length)).ToArray());
             }
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
-                return InputString;
+                throw;
             }
         }
 
@@ -38,14 +41,16 @@ namespace HomeControl.GeneralHelper
         {
             try
             {
-                ICryptoTransform objEncryptor = GetAesEncryption().CreateDecryptor();
                 byte[] arrBuffer = Convert.FromBase64CharArray(CryptedString.ToCharArray(), 0, CryptedString.Length);
-                return Encoding.UTF8.GetString(objEncryptor.TransformFinalBlock(arrBuffer, 0, arrBuffer.Length));
+                int intIvLength = cmBlockSize / 8;
+                RijndaelManaged objAlgorithm = GetAesEncryption();
+                ICryptoTransform objEncryptor = objAlgorithm.CreateDecryptor(objAlgorithm.Key, arrBuffer.Take(intIvLength).ToArray());
+                return Encoding.UTF8.GetString(objEncryptor.TransformFinalBlock(arrBuffer, intIvLength, arrBuffer.Length - intIvLength));
             }
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
-                return CryptedString;
+                throw;
             }
         }
         private RijndaelManaged GetAesEncryption()
@@ -54,7 +59,7 @@ namespace HomeControl.GeneralHelper
             {
                 KeySize = cmPassKeySize,
                 BlockSize = cmBlockSize,
-                Mode = CipherMode.ECB,
+                Mode = CipherMode.CBC,
                 Padding = PaddingMode.ISO10126,
             };
             string strPaskKey = this.GeneratePassKey(cmPassKey);

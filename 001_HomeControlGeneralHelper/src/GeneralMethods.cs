@@ -108,7 +108,7 @@ namespace HomeControl.GeneralHelper
                     }
                 }
             }
-            catch (Exception ex) { Console.WriteLine("AllDataWereTransferedToTheCj - " + ex.Message); }
+            catch (Exception ex) { Console.WriteLine("AllDataWereTransferedToTheCj - " + ex.Message); return false; }
 
             return true;
         }
@@ -228,7 +228,7 @@ namespace HomeControl.GeneralHelper
                 {
                     if (form.Modal)
                     {
-                        if ((Frm != null) && (form == Frm)) { return true; }
+                        if ((Frm == null) || (form == Frm)) { return true; }
                         return false;
                     }
                 }

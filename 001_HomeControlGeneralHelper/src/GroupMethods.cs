@@ -112,11 +112,11 @@ namespace HomeControl.GeneralHelper
             switch (Group.ModulesType)
             {
                 case Enumerations.GroupModuleTypeEnum.HeatingDevice:
-                    ModuleHd Hd = HcData.CurrentData.mCjData.Hd.First(hd => hd.Properties.GroupIndex == groupIndex);
+                    ModuleHd Hd = HcData.CurrentData.mCjData.Hd.FirstOrDefault(hd => hd.Properties.GroupIndex == groupIndex);
                     moduleIndex = HcData.CurrentData.mCjData.Hd.IndexOf(Hd);
                     break;
                 case Enumerations.GroupModuleTypeEnum.TemperatureSensor:
-                    ModuleTs Ts = HcData.CurrentData.mCjData.Ts.First(ts => ts.Properties.GroupIndex == groupIndex);
+                    ModuleTs Ts = HcData.CurrentData.mCjData.Ts.FirstOrDefault(ts => ts.Properties.GroupIndex == groupIndex);
                     moduleIndex = HcData.CurrentData.mCjData.Ts.IndexOf(Ts);
                     break;
             }

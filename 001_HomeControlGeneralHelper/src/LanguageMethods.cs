@@ -323,8 +323,9 @@ namespace HomeControl.GeneralHelper
             }
             catch (Exception e)
             {
-                // On failure the method returns null.
+                // A failed load reaches the caller as itself.
                 Console.WriteLine(e.Message);
+                throw;
             }
             return var;
         }

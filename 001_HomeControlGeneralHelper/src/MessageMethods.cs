@@ -23,6 +23,7 @@ namespace HomeControl.GeneralHelper
             // If ShowDialog throws, the flag stays true and all later messages are suppressed.
             FrmLcdMeassge.ShowDialog();
             MessageboxJeZobrazen = false;
+            FrmLcdMeassge.Dispose();
         }
 
         public static void Information(string Message, string Title)
@@ -35,6 +36,7 @@ namespace HomeControl.GeneralHelper
             MessageboxJeZobrazen = true;
             FrmLcdMeassge.ShowDialog();
             MessageboxJeZobrazen = false;
+            FrmLcdMeassge.Dispose();
         }
 
         public static DialogResult Question(string QuestionText, string Title)
@@ -48,6 +50,7 @@ namespace HomeControl.GeneralHelper
             MessageboxJeZobrazen = true;
             var RetCode =  FrmLcdMeassge.ShowDialog();
             MessageboxJeZobrazen = false;
+            FrmLcdMeassge.Dispose();
             return RetCode;
         }
 

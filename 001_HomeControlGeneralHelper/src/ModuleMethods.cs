@@ -352,7 +352,7 @@ namespace HomeControl.GeneralHelper
 
         /// <summary>
         /// Returns the index of the first module of this type still waiting for status, or -1 when
-        /// none is waiting. PK uses SendChangesToMaster here, not a status request.
+        /// none is waiting.
         /// </summary>
         public static Int32 AddressTheFirstModuleToGetStateFromControlUnit(Enumerations.ModulesTablesEnum Module)
         {
@@ -376,7 +376,7 @@ namespace HomeControl.GeneralHelper
 
                 case Enumerations.ModulesTablesEnum.PK:
                     {
-                        if (HcData.CurrentData.mCjData.Pk.SendChangesToMaster)
+                        if (HcData.CurrentData.mCjData.Pk.RequestStatusFromMaster)
                         {
                             Address = 0;
                         }

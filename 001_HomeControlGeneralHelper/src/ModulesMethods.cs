@@ -350,8 +350,7 @@ namespace HomeControl.GeneralHelper
         }
 
         /// <summary>
-        /// Returns -1 when nothing is pending. For PK it tests SendChangesToMaster, not
-        /// RequestStatusFromMaster.
+        /// Returns -1 when nothing is pending.
         /// </summary>
         public static int AddressTheFirstModuleToGetStateFromMaster(TabulkyPrvku Module)
         {
@@ -370,7 +369,7 @@ namespace HomeControl.GeneralHelper
                     break;
 
                 case TabulkyPrvku.PK:
-                    if (HcData.CurrentData.mCjData.PK.SendChangesToMaster == true)
+                    if (HcData.CurrentData.mCjData.PK.RequestStatusFromMaster == true)
                     {
                         address = 0;
                     }

@@ -54,9 +54,9 @@ namespace HomeControl.GeneralHelper
                 GridElement gridElement = panel.GetCell(rowIndex, columnIndex);
                 object aval = gridElement.Value;
 
-                // The cell value must be a boxed int; a null or any other type throws here. The
-                // text shows the bare number.
-                this.Value = (int)aval;
+                // A null cell value shows as 0, any other number rounded to a whole one. The text shows
+                // the bare number.
+                this.Value = System.Convert.ToInt32(aval);
                 this.Text = this.Value.ToString();
             }
         }

@@ -249,7 +249,7 @@ namespace HomeControl.GeneralHelper
                     CreateRegistryKey();
                 }
 
-                RegistryKey theKey = GetRegistryKey(false);
+                using (RegistryKey theKey = GetRegistryKey(false))
                 if (theKey != null)
                 {
                     object theValue = theKey.GetValue(ValueName);
@@ -269,8 +269,7 @@ namespace HomeControl.GeneralHelper
         {
             try
             {
-                RegistryKey theKey = GetRegistryKey(true);
-
+                using (RegistryKey theKey = GetRegistryKey(true))
                 if (theKey != null)
                 {
                     theKey.SetValue(ValueName, Value, RegistryValueKind.DWord);
@@ -322,7 +321,8 @@ namespace HomeControl.GeneralHelper
             {
                 FileVersionInfo VersionInfo = ObecneMetody.GetProgramVersionInfo();
                 string registryKey = string.Format(@"software\{0}\{1}", VersionInfo.CompanyName, VersionInfo.ProductName);
-                var = Registry.CurrentUser.OpenSubKey(registryKey) != null;
+                using (RegistryKey theKey = Registry.CurrentUser.OpenSubKey(registryKey))
+                    var = theKey != null;
             }
             catch (Exception ex)
             {
@@ -343,11 +343,15 @@ namespace HomeControl.GeneralHelper
                 FileVersionInfo programVersion = ObecneMetody.GetProgramVersionInfo();
                 // CreateSubKey opens a key that already exists, so only the missing parts of the
                 // path are created.
-                RegistryKey NewKey = Registry.CurrentUser.OpenSubKey("software", checkRights, registryRights).CreateSubKey(programVersion.CompanyName).CreateSubKey(programVersion.ProductName, checkRights);
-                // A newly created key starts with language 0, so the first load returns the CZ
-                // culture rather than the en-US default.
-                NewKey.SetValue(cmLanguage, 0, RegistryValueKind.DWord);
-                NewKey.SetValue(cmProgram, 0, RegistryValueKind.DWord);
+                using (RegistryKey SoftwareKey = Registry.CurrentUser.OpenSubKey("software", checkRights, registryRights))
+                using (RegistryKey CompanyKey = SoftwareKey.CreateSubKey(programVersion.CompanyName))
+                using (RegistryKey NewKey = CompanyKey.CreateSubKey(programVersion.ProductName, checkRights))
+                {
+                    // A newly created key starts with language 0, so the first load returns the CZ
+                    // culture rather than the en-US default.
+                    NewKey.SetValue(cmLanguage, 0, RegistryValueKind.DWord);
+                    NewKey.SetValue(cmProgram, 0, RegistryValueKind.DWord);
+                }
             }
             catch (Exception err)
             {
@@ -405,8 +409,8 @@ namespace HomeControl.GeneralHelper
         }
 
         /// <summary>
-        /// Only the first modal form in OpenForms is examined. The result is true only if that form
-        /// is frm, and always false when frm is null.
+        /// Only the first modal form in OpenForms is examined. The result is true if that form is
+        /// frm, or if frm is null.
         /// </summary>
         public static bool AnyDialogisActive(Form frm)
         {
@@ -414,12 +418,9 @@ namespace HomeControl.GeneralHelper
             {
                 if (item.Modal)
                 {
-                    if (frm != null)
+                    if (frm == null || item == frm)
                     {
-                        if (item == frm)
-                        {
-                            return true;
-                        }
+                        return true;
                     }
 
                     return false;

@@ -119,10 +119,9 @@ namespace HomeControl.GeneralHelper
             {
                 int h1 = hodnota / 8;
                 int h2 = 10 * (hodnota - (h1 * 8));
-                int year = DateTime.Now.Year;
-                DateTime now = DateTime.Now;
+                DateTime now = vratkaProblemu;
+                int year = now.Year;
                 int month = now.Month;
-                now = DateTime.Now;
                 int day = now.Day;
                 now = new DateTime(year, month, day, h1, h2, 0);
                 return now;

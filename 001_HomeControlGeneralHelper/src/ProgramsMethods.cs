@@ -98,18 +98,17 @@ namespace HomeControl.GeneralHelper
                     for (int Index = 0; Index < Times.Length; Index++)
                     {
                         // Before the first step of the day, the last step of the previous day
-                        // applies. Day 1 is Tuesday, so it reads Monday at index 0 through Day -
-                        // 2... in the shown code Tuesday uses Days[5] and other days use Day - 2.
+                        // applies (Sunday's for Monday).
                         if (Index == 0 & ActualTime.TimeOfDay < Times[Index].TimeOfDay)
                         {
-                            if (Day == 1)
+                            if (Day == 0)
                             {
-                                ProgramTemperature = ActiveProgram.Days[5].Steps[5].Temperature;
+                                ProgramTemperature = ActiveProgram.Days[6].Steps[5].Temperature;
                                 break;
                             }
                             else
                             {
-                                ProgramTemperature = ActiveProgram.Days[Day - 2].Steps[5].Temperature;
+                                ProgramTemperature = ActiveProgram.Days[Day - 1].Steps[5].Temperature;
                                 break;
                             }
                         }

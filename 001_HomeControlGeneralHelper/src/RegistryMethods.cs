@@ -65,7 +65,8 @@ namespace HomeControl.GeneralHelper
                 }
                 // Both this failure and the creation failure are swallowed, so a failed save is
                 // silent.
-                this.GetRegistryKey().SetValue(ValueName, Value, RegistryValueKind.DWord);
+                using (RegistryKey Key = this.GetRegistryKey())
+                    Key.SetValue(ValueName, Value, RegistryValueKind.DWord);
             }
             catch (Exception)
             {

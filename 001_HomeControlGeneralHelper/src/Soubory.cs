@@ -21,6 +21,7 @@ namespace HomeControl.GeneralHelper
                 {
                     graf.SaveImage(ehh.FileName, ChartImageFormat.Jpeg);
                 }
+                ehh.Dispose();
             }
             catch
             {

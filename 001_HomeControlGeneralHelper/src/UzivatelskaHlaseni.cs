@@ -37,6 +37,7 @@ namespace HomeControl.GeneralHelper
                 message.ShowDialog();
                 messageboxJeZobrazen = false;
             }
+            message.Dispose();
         }
 
         /// <summary>
@@ -58,6 +59,7 @@ namespace HomeControl.GeneralHelper
                 message.ShowDialog();
                 messageboxJeZobrazen = false;
             }
+            message.Dispose();
         }
 
         /// <summary>
@@ -86,6 +88,7 @@ namespace HomeControl.GeneralHelper
             messageboxJeZobrazen = true;
             DialogResult vysledekUzivateleNaDotaz = message.ShowDialog();
             messageboxJeZobrazen = false;
+            message.Dispose();
 
             return vysledekUzivateleNaDotaz;
         }

@@ -89,9 +89,10 @@ namespace HomeControl.GeneralHelper
                 settings.Encoding = Encoding.UTF8;
                 settings.Indent = true;
 
-                // XmlWriter.Create overwrites any existing file. If an exception occurs mid-write,
-                // the file can be left truncated.
-                using (XmlWriter xWriter = XmlWriter.Create(this.WorkingDirectory + cmStaticDataFile, settings))
+                // The data go to a temporary file first, so a failure mid-write leaves the
+                // existing file as it was.
+                string fileName = this.WorkingDirectory + cmStaticDataFile;
+                using (XmlWriter xWriter = XmlWriter.Create(fileName + ".tmp", settings))
                 {
                     xWriter.WriteStartDocument();
                     xWriter.WriteStartElement(NODE_HOME_CONTROL);
@@ -125,6 +126,8 @@ namespace HomeControl.GeneralHelper
                     xWriter.WriteEndElement();
                     xWriter.WriteEndDocument();
                 }
+                File.Copy(fileName + ".tmp", fileName, true);
+                File.Delete(fileName + ".tmp");
             }
             catch { }
         }
@@ -187,7 +190,7 @@ namespace HomeControl.GeneralHelper
                     xWriter.WriteEndDocument();
                 }
             }
-            catch { }
+            catch { throw; }
         }
 
         #region HD
@@ -411,11 +414,13 @@ namespace HomeControl.GeneralHelper
                 // AddressArray slots hold the device address, program, day and step indexes in
                 // that order.
                 byte[] AddressArray = new byte[4];
+                bool readerMoved = false;
 
                 using (XmlReader reader = XmlReader.Create(fileName))
                 {
-                    while (reader.Read())
+                    while (readerMoved || reader.Read())
                     {
+                        readerMoved = false;
                         if (reader.NodeType == XmlNodeType.Element)
                         {
                             elementName = reader.Name;
@@ -432,6 +437,9 @@ namespace HomeControl.GeneralHelper
                             if (elementName != NODE_HOME_CONTROL && !Ok && !SetupAddressArray(ref AddressArray, elementName))
                             {
                                 value = GetStringFromElement(reader);
+                                // The read leaves the reader after the element: on the next
+                                // element when no whitespace stands between them.
+                                readerMoved = reader.NodeType == XmlNodeType.Element;
                                 if (value != string.Empty)
                                     ReadElement(deviceType, AddressArray, elementName, value, ref CJ);
                             }
@@ -451,9 +459,8 @@ namespace HomeControl.GeneralHelper
                 string fileName = this.WorkingDirectory + cmStaticDataFile;
                 if (FileExist(fileName))
                 {
-                    // The caller's list is cleared before parsing, so a parse failure partway
-                    // through leaves only the entries read so far.
-                    Data.Clear();
+                    // The entries go to the caller's list only when the whole file parses.
+                    List<StaticData> Loaded = new List<StaticData>();
 
                     string timestamp = string.Empty;
                     string device = string.Empty;
@@ -489,19 +496,21 @@ namespace HomeControl.GeneralHelper
                                         StaticData Item = new StaticData();
                                         Item.ModuleType = Typ;
                                         // Parse throws on bad text. The outer catch then ends the
-                                        // whole load, keeping only the items already added.
+                                        // whole load, leaving the caller's list as it was.
                                         Item.TimeStamp = DateTime.Parse(timestamp);
                                         Item.DeviceName = device;
                                         Item.SetValue = Decimal.Parse(setValue);
                                         Item.ActualValue = Decimal.Parse(actValue);
                                         Item.OutputValue = byte.Parse(outValue);
 
-                                        Data.Add(Item);
+                                        Loaded.Add(Item);
                                     }
                                 }
                             }
                         }
                     }
+                    Data.Clear();
+                    Data.AddRange(Loaded);
                 }
             }
             catch { }
@@ -655,8 +664,8 @@ namespace HomeControl.GeneralHelper
                     case NODE_CJ_MINREGTEMP: CJ.MinimalAllowedTemperature = Prevody.ByteNaTeplotu(result); break;
                     case NODE_CJ_MAXREGTEMP: CJ.MaximalAllowedTemperature = Prevody.ByteNaTeplotu(result); break;
                     case NODE_CJ_MAINTENANCEDATE:
-                        DateTime dt = DateTime.Now;
-                        DateTime.TryParse(value, out dt);
+                        DateTime dt;
+                        if (!DateTime.TryParse(value, out dt)) dt = DateTime.Now;
                         CJ.RevisionDate = dt;
                         break;
                 }

@@ -32,11 +32,12 @@ namespace HomeControl.DataParser
         }
 
         /// <summary>
-        /// The caller's object is changed in place: after this call its
-        /// DatabaseSettings.SqlPassword holds the CryptString result, not the value it had before.
+        /// The password is saved as the CryptString result; the caller's
+        /// DatabaseSettings.SqlPassword keeps the value it had before.
         /// </summary>
         public void SaveData(ConfigurationDataItem Configuration, string FilePath)
         {
+            string PlainPassword = Configuration?.DatabaseSettings?.SqlPassword;
             try
             {
                 // A configuration without database settings is saved as it is.
@@ -50,6 +51,11 @@ namespace HomeControl.DataParser
             catch (Exception Ex)
             {
                 Console.WriteLine(Ex);
+            }
+            finally
+            {
+                if (Configuration?.DatabaseSettings != null)
+                    Configuration.DatabaseSettings.SqlPassword = PlainPassword;
             }
         }
 
@@ -74,10 +80,9 @@ namespace HomeControl.DataParser
                 // swallowed, so the load continues either way.
                 UpdateConfigurationByTheEdition(ref Configuration);
 
-                // CryptString is also the call used when saving, so the stored form is passed
-                // through it again to get the working value.
+                // The stored form is the CryptString result; DeCryptString gives the working value.
                 if (Configuration.DatabaseSettings != null)
-                    Configuration.DatabaseSettings.SqlPassword = mCrypt.CryptString(Configuration.DatabaseSettings.SqlPassword);
+                    Configuration.DatabaseSettings.SqlPassword = mCrypt.DeCryptString(Configuration.DatabaseSettings.SqlPassword);
             }
             catch (Exception Ex)
             {

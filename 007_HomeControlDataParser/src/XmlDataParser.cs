@@ -73,11 +73,13 @@ namespace HomeControl.DataParser
                 // PROGRAMn, DAYn or STEPn changes only its own slot, and a container element
                 // resets only the slot it owns.
                 var mAddressArray = new byte[4];
+                var bReaderMoved = false;
 
                 using (var rdr = XmlReader.Create(LoadFile))
                 {
-                    while (rdr.Read())
+                    while (bReaderMoved || rdr.Read())
                     {
+                        bReaderMoved = false;
                         if (rdr.NodeType != XmlNodeType.Element) continue;
 
                         var ElementName = rdr.Name;
@@ -102,6 +104,9 @@ namespace HomeControl.DataParser
                             continue;
 
                         var Value = GetStringFromElement(rdr);
+                        // The read leaves the reader after the element: on the next element when
+                        // no whitespace stands between them, which the loop must not skip.
+                        bReaderMoved = rdr.NodeType == XmlNodeType.Element;
 
                         // Elements with child content give an empty string and are skipped here.
                         // So are empty elements.

@@ -305,10 +305,10 @@ namespace HomeControl.Languages
             }
             catch (Exception ex)
             {
+                // A failed load reaches the caller as itself.
                 Console.WriteLine(ex.Message);
+                throw;
             }
-            // Null is returned when loading fails, and callers call MoveNext on it directly, so a
-            // missing assembly ends in a NullReferenceException there.
             return enu;
         }
 
