@@ -201,25 +201,39 @@ namespace HomeControl.Tests
             Assert.False(naProgramu1.Properties.SendChangesToMaster);
         }
 
+        /// <summary>
+        /// Step 3 (8:30) moved back to 7:30, the time of step 2: closing, another day and copying
+        /// leave the editor on that day with the edit kept, and nothing is saved.
+        /// </summary>
         [Fact]
-        public void AStepNoLaterThanTheOneBeforeIsNeitherSavedNorCopied()
+        public void AStepNoLaterThanTheOneBeforeIsNeitherSavedNorCopiedNorLeft()
         {
             PRG program = CurrentData.mPrograms[1];
-            // Step 3 (8:30) moved back to 7:30, the time of step 2.
             using (FrmProgramEditace editor = OtevritEditor(2))
             {
                 PosunoutCas(editor, "buttonMinus", 6);
                 Assert.NotEqual(string.Empty, Pole<Control>(editor, "labelItemStatus").Text);
-                Stisknout(editor, "buttonCancel_Click");
+                foreach (string tlacitko in new[] { "buttonCancel_Click", "buttonDay2_Click", "buttonKopirovatDoDalsihoDne_Click", "buttonPredchoziDen_Click" })
+                {
+                    Stisknout(editor, tlacitko);
+                    Assert.True(editor.Visible && Pole<ButtonX>(editor, "buttonDay1").Checked, tlacitko);
+                    Assert.Equal("7:30", Pole<SuperGridControl>(editor, "gridKrokyProgramu").PrimaryGrid.Rows[2].Cells["TimeValue1"].Value);
+                }
             }
-            using (FrmProgramEditace editor = OtevritEditor(2))
-            {
-                PosunoutCas(editor, "buttonMinus", 6);
-                Stisknout(editor, "buttonKopirovatDoDalsihoDne_Click");
-            }
-            Assert.Equal(new TimeSpan(8, 30, 0), program.Days[0].Steps[2].TimeValue1.TimeOfDay);
-            Assert.Equal(new TimeSpan(8, 30, 0), program.Days[1].Steps[2].TimeValue1.TimeOfDay);
+            foreach (int den in new[] { 0, 1, 6 })
+                Assert.Equal(new TimeSpan(8, 30, 0), program.Days[den].Steps[2].TimeValue1.TimeOfDay);
             Assert.False(program.SendToMaster);
+        }
+
+        [Fact]
+        public void TsWindowOpensOnAProgramNumberOutsideTheList()
+        {
+            CurrentData.mCjData.TS[0].AssignedProgram = 0;
+            using (FrmPrvek_TS okno = new FrmPrvek_TS(0))
+            {
+                okno.Show();
+                Assert.True(okno.Visible);
+            }
         }
 
         [Fact]

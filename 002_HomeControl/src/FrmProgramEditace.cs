@@ -165,8 +165,8 @@ namespace HomeControl
         /// <summary>
         /// Checks that the times rise strictly in grid order. An equal time fails, so 6:00 followed
         /// by 6:00 is rejected, and an empty grid passes. The result is kept in
-        /// labelItemStatus.Text: empty means valid, and both UlozitProgram and DotazNaUlozeniZmen
-        /// test it.
+        /// labelItemStatus.Text: empty means valid, and UlozitProgram, DotazNaUlozeniZmen and the
+        /// copy buttons test it.
         /// </summary>
         private void KontrolaMaximalnichCasu()
         {
@@ -642,21 +642,23 @@ namespace HomeControl
         /// <summary>
         /// Pokud je program zmìnìn zeptá se uživatele, zda ho uložit
         /// </summary>
-        private void DotazNaUlozeniZmen()
+        /// <returns>False when the changed times fail the check; the caller then stays on the day.</returns>
+        private bool DotazNaUlozeniZmen()
         {
             if (!mProgramZmenen)
-                return;
+                return true;
             // When the times fail the check, nothing is saved and no question is asked. The caller
-            // still switches day or closes the form afterwards.
+            // neither switches day nor closes the form, so the edits stay to be corrected.
             this.KontrolaMaximalnichCasu();
             if (this.labelItemStatus.Text != string.Empty)
             {
                 Zvuky.Pipnuti(true);
-                return;
+                return false;
             }
             if (UzivatelskaHlaseni.Otazka(LanguageMethods.GetStringFromResource("Message_UlozitZmeny"),
                 LanguageMethods.GetStringFromResource("Message_ProgramZmenen")) == DialogResult.Yes)
                 UlozitProgram(mIndexDne);
+            return true;
         }
 
         private void OznacitPrvniRadekTabulky()
@@ -713,7 +715,8 @@ namespace HomeControl
         private void buttonCancel_Click(object sender, System.EventArgs e)
         {
             Zvuky.Kliknuti(true);
-            this.DotazNaUlozeniZmen();
+            if (!this.DotazNaUlozeniZmen())
+                return;
             // Cancel is returned even when the changes were saved just above.
             this.DialogResult = DialogResult.Cancel;
             this.Close();
@@ -722,66 +725,68 @@ namespace HomeControl
         private void buttonDay1_Click(object sender, System.EventArgs e)
         {
             Zvuky.Kliknuti(true);
-            DotazNaUlozeniZmen();
-            PrepnoutDen(0);
+            if (DotazNaUlozeniZmen())
+                PrepnoutDen(0);
         }
 
         private void buttonDay2_Click(object sender, System.EventArgs e)
         {
             Zvuky.Kliknuti(true);
-            DotazNaUlozeniZmen();
-            PrepnoutDen(1);
+            if (DotazNaUlozeniZmen())
+                PrepnoutDen(1);
         }
 
         private void buttonDay3_Click(object sender, System.EventArgs e)
         {
             Zvuky.Kliknuti(true);
-            DotazNaUlozeniZmen();
-            PrepnoutDen(2);
+            if (DotazNaUlozeniZmen())
+                PrepnoutDen(2);
         }
 
         private void buttonDay4_Click(object sender, System.EventArgs e)
         {
             Zvuky.Kliknuti(true);
-            DotazNaUlozeniZmen();
-            PrepnoutDen(3);
+            if (DotazNaUlozeniZmen())
+                PrepnoutDen(3);
         }
 
         private void buttonDay5_Click(object sender, System.EventArgs e)
         {
             Zvuky.Kliknuti(true);
-            DotazNaUlozeniZmen();
-            PrepnoutDen(4);
+            if (DotazNaUlozeniZmen())
+                PrepnoutDen(4);
         }
 
         private void buttonDay6_Click(object sender, System.EventArgs e)
         {
             Zvuky.Kliknuti(true);
-            DotazNaUlozeniZmen();
-            PrepnoutDen(5);
+            if (DotazNaUlozeniZmen())
+                PrepnoutDen(5);
         }
 
         private void buttonDay7_Click(object sender, System.EventArgs e)
         {
             Zvuky.Kliknuti(true);
-            DotazNaUlozeniZmen();
-            PrepnoutDen(6);
+            if (DotazNaUlozeniZmen())
+                PrepnoutDen(6);
         }
 
         private void buttonKopirovatDoDalsihoDne_Click(object sender, System.EventArgs e)
         {
             Zvuky.Kliknuti(true);
             // Saves the day being edited before it is copied. UlozitDoJinehoDne then writes the
-            // same grid into the neighbouring day.
+            // same grid into the neighbouring day; times that fail the check keep the editor here.
             UlozitProgram(mIndexDne);
-            UlozitDoJinehoDne(mIndexDne, true);
+            if (labelItemStatus.Text == string.Empty)
+                UlozitDoJinehoDne(mIndexDne, true);
         }
 
         private void buttonPredchoziDen_Click(object sender, System.EventArgs e)
         {
             Zvuky.Kliknuti(true);
             UlozitProgram(mIndexDne);
-            UlozitDoJinehoDne(mIndexDne, false);
+            if (labelItemStatus.Text == string.Empty)
+                UlozitDoJinehoDne(mIndexDne, false);
         }
 
         private void gridKrokyProgramu_CancelEdit(object sender, GridEditEventArgs e)
@@ -838,8 +843,7 @@ namespace HomeControl
         private void progressBarCas_MouseMove()
         {
             // Dragging with the left button edits the value and marks the program as changed. With
-            // no button pressed, only the tooltip follows the pointer. Any other button clears the
-            // changed flag.
+            // no button pressed, only the tooltip follows the pointer. Any other button does nothing.
             if (System.Windows.Forms.Control.MouseButtons == System.Windows.Forms.MouseButtons.Left)
             {
                 mProgramZmenen = true;
@@ -850,14 +854,12 @@ namespace HomeControl
                 // pouze naètení tooltipu, bez zmìn hodnot
                 this.ToolTipPrepinaceCasu();
             }
-            else
-            { mProgramZmenen = false; }
         }
 
         private void volicTeploty1_MouseMove()
         {
             // Same rules as the time slider: a left-button drag edits, no button shows the
-            // tooltip, and other buttons clear the changed flag.
+            // tooltip, and other buttons do nothing.
             if (System.Windows.Forms.Control.MouseButtons == System.Windows.Forms.MouseButtons.Left)
             {
                 mProgramZmenen = true;
@@ -868,8 +870,6 @@ namespace HomeControl
                 // pouze naètení tooltipu, bez zmìn hodnot
                 this.ToolTipVoliceTeploty();
             }
-            else
-            { mProgramZmenen = false; }
         }
 
         private void volicTeploty1_MouseClick()

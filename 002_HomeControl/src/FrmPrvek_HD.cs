@@ -133,14 +133,10 @@ namespace HomeControl
 
         private void backGroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Cleared before waiting, so an update that arrived before this request cannot end the
-            // wait at once.
-            mValuesUpdated = false;
-
             // Polls once per second. It leaves the loop only after an update has been raised and
-            // RequestStatusFromMaster is false. There is no timeout, and CancellationPending is
-            // not read here.
-            while (mValuesUpdated == false || mHd.Properties.RequestStatusFromMaster == true)
+            // RequestStatusFromMaster is false, or when closing the form (CancelAsync) sets
+            // CancellationPending. There is no timeout.
+            while ((mValuesUpdated == false || mHd.Properties.RequestStatusFromMaster == true) && !mBackGroundWorker.CancellationPending)
             {
                 Thread.Sleep(1000);//čekání na odpověď z řídícího modulu
             }
@@ -313,8 +309,8 @@ namespace HomeControl
                     }
                 }
 
-                // This must run after NastavRezim. It sets volicTeploty1.Enabled from independence
-                // alone and so overrides the mode-based value NastavRezim chose.
+                // This must run after NastavRezim. It disables volicTeploty1 for an independent
+                // element, whatever mode-based value NastavRezim chose.
                 NastavIkonuTlacitek();
 
                 //Povolit práci s programem
@@ -453,6 +449,10 @@ namespace HomeControl
             //Omezení práce s formulářem
             EnableControl(false);
 
+            // Cleared before the request is written, so an update that arrived before this request
+            // cannot end the wait at once, and a quick reply is not lost.
+            mValuesUpdated = false;
+
             //Zpráva pro řídící jednotku o provedení operace
             ModulesMethods.ZapisZjisteniStavuPrvku(TabulkyPrvku.HD, mIndexPrvku , AktivacePrvku);
 
@@ -532,7 +532,10 @@ namespace HomeControl
             }
 
             ovladacRezimu1.Enabled = !checkBoxNezavisly.Checked;
-            volicTeploty1.Enabled = !checkBoxNezavisly.Checked;
+            // As in NastavRezim, the selector works in Automat and Rucni only.
+            volicTeploty1.Enabled = !checkBoxNezavisly.Checked &&
+              (ovladacRezimu1.RezimProvozu == CustomControls.OvladacRezimu.RezimyProvozu.Auto ||
+              ovladacRezimu1.RezimProvozu == CustomControls.OvladacRezimu.RezimyProvozu.Man);
 
             NastavBarvyPozadiTlacitek();
         }
@@ -743,9 +746,8 @@ namespace HomeControl
         {
             Zvuky.Kliknuti(true);
           
-            FrmProgramEditace ProgramEditace = new FrmProgramEditace((byte)prepinacProgramu1.CisloProgramu, 0);
-
-            ProgramEditace.ShowDialog();
+            using (FrmProgramEditace ProgramEditace = new FrmProgramEditace((byte)prepinacProgramu1.CisloProgramu, 0))
+                ProgramEditace.ShowDialog();
 
             PrepnoutProgram(mHd.AssignedProgram - 1);
                         
@@ -802,6 +804,9 @@ namespace HomeControl
             {
                 components.Dispose();
             }
+            // The static event would otherwise keep the closed form alive; the finalizer never
+            // runs while the event holds it.
+            Hd.UpdateStatus -= new DataItems.EventHandler(OnUpdateStatus);
             base.Dispose(disposing);
         }
 

@@ -39,6 +39,8 @@ namespace HomeControl
             {
                 components.Dispose();
             }
+            // The static event would otherwise keep the closed form alive and running its handler.
+            DataItems.Ts.UpdateStatus -= OnUpdateStatus;
             base.Dispose(disposing);
         }
 

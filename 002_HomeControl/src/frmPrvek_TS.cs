@@ -75,14 +75,10 @@ namespace HomeControl
 
         private void backGroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Cleared before waiting, so an event raised before the request was written cannot end
-            // the wait early.
-            mValuesUpdated = false;
-
-            // Polls once a second until an UpdateStatus event has arrived since this run started
-            // and the master no longer asks for status. Both conditions must hold before the
-            // reload.
-            while (!mValuesUpdated || mTs.Properties.RequestStatusFromMaster)
+            // Polls once a second until an UpdateStatus event has arrived since the request was
+            // written and the master no longer asks for status. Both conditions must hold before
+            // the reload. Closing the form (CancelAsync) ends the wait.
+            while ((!mValuesUpdated || mTs.Properties.RequestStatusFromMaster) && !mBackGroundWorker.CancellationPending)
             {
                 Thread.Sleep(1000);
             }
@@ -140,12 +136,23 @@ namespace HomeControl
             }
         }
 
+        /// <summary>
+        /// A program number outside mPrograms (for example 0) is ignored, and the steps that
+        /// already ran stay applied.
+        /// </summary>
         private void PrepnoutProgram(int IndexProgramu)
         {
-            prepinacProgramu1.CisloProgramu = (byte) (IndexProgramu + 1);
-            prepinacProgramu1.SourceProgram = HcData.CurrentData.mPrograms[IndexProgramu];
-            // Switching programs replaces the automatic target with the program's own temperature.
-            mTs.SetTempAutomaticMode = prepinacProgramu1.TeplotaAutomatickehoRezimu;
+            try
+            {
+                prepinacProgramu1.CisloProgramu = (byte) (IndexProgramu + 1);
+                prepinacProgramu1.SourceProgram = HcData.CurrentData.mPrograms[IndexProgramu];
+                // Switching programs replaces the automatic target with the program's own temperature.
+                mTs.SetTempAutomaticMode = prepinacProgramu1.TeplotaAutomatickehoRezimu;
+            }
+            catch
+            {
+                //ignored
+            }
         }
 
         private void InicialicazeVolicuTeploty()
@@ -303,6 +310,9 @@ namespace HomeControl
             // EnableControls(true).
             EnableControls(false);
 
+            // Cleared before the request is written, so an event raised before it cannot end the
+            // wait early, and a quick reply is not lost.
+            mValuesUpdated = false;
             ModulesMethods.ZapisZjisteniStavuPrvku(Enumerace.TabulkyPrvku.TS, mMOduleIndex, AktivacePrvku);
 
            // RunWorkerAsync throws if the worker is still busy. The disabled buttons prevent a
@@ -452,8 +462,8 @@ namespace HomeControl
         {
             Zvuky.Kliknuti(true);
 
-           // The form closes right after the request is written. The worker keeps polling but no
-           // longer reports to this form.
+           // The form closes right after the request is written. Closing cancels the worker, so it
+           // stops polling and no longer reports to this form.
            ZjistitAktualniStavPrvku(true);
          
             Close();
@@ -516,8 +526,8 @@ namespace HomeControl
         private void prepinacProgramu1_MouseDoubleClickEventOnChart()
         {
             Zvuky.Kliknuti(true);
-            FrmProgramEditace FrmProgramEditace = new FrmProgramEditace(prepinacProgramu1.CisloProgramu, 0);
-            FrmProgramEditace.ShowDialog();
+            using (FrmProgramEditace FrmProgramEditace = new FrmProgramEditace(prepinacProgramu1.CisloProgramu, 0))
+                FrmProgramEditace.ShowDialog();
             // Re-reads the program after editing so a changed automatic temperature is picked up.
             PrepnoutProgram(mTs.AssignedProgram - 1);
 
