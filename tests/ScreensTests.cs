@@ -101,6 +101,23 @@ namespace HomeControl.Tests
         }
 
         [Fact]
+        public void ANewUnitTypeAloneUpdatesTheModulesOnExitAndYes()
+        {
+            CJ cj = CurrentData.mCjData;
+            cj.UpdateCjType(0);
+            using (FrmKonfigCJ form = new FrmKonfigCJ())
+            {
+                form.Show();
+                Pole<DevComponents.DotNetBar.Controls.ComboBoxEx>(form, "comboBoxTypyCj").SelectedIndex = 1;
+                using (new MessageAnswers(true))
+                    Click(form, "buttonItemExit_Click");
+            }
+
+            Assert.Equal(1, cj.Typ_CJ);
+            Assert.True(cj.PK.Deactivate && CommunicationTags.mPoslatCjSmazatVsechnyKonfigurovanePrvky);
+        }
+
+        [Fact]
         public void UnitSettingsAreShownAndAChangeDeclinedOnExitLeavesTheUnitAsItWas()
         {
             CJ cj = CurrentData.mCjData;

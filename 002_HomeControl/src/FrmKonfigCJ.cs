@@ -25,7 +25,8 @@ namespace HomeControl
         // Promenna specifikujici, ze doslo ke zmene nejakeho z parametru centralni jednotky
         private bool mParametersModified = false;
         /// <summary>
-        /// Set when any module count bar changes. It triggers UlozitKonfiguraciPrvku on save.
+        /// Set when any module count bar or the unit type changes. It triggers
+        /// UlozitKonfiguraciPrvku on save.
         /// </summary>
         private bool mModulesModified = false;
         /// <summary>
@@ -819,11 +820,12 @@ namespace HomeControl
 
             ZobrazitPrvkyDleTypuCJ(cjType);
 
-            // It marks parameters as changed only after Load, so loading the saved type does not
-            // trigger the save prompt.
+            // It marks parameters and modules as changed only after Load, so loading the saved
+            // type does not trigger the save prompt. The new type changes the PK module.
             if (!mNacitaniOkna)
             {
                 mParametersModified = true;    
+                mModulesModified = true;
                 ObecneVar.prvkyCJZmeneny = true;
                 
             }
