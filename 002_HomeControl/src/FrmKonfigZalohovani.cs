@@ -123,8 +123,9 @@ namespace HomeControl
 				XmlDataParser xmlDataParser = new XmlDataParser();
 				xmlDataParser.SaveData(CurrentData.mCjData, cjBackupFileName);
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				UzivatelskaHlaseni.ChyboveHlaseni(ex.Message, LanguageMethods.GetStringFromResource("FormTitle_Zalohovani"));
 			}
 			finally
 			{
@@ -161,8 +162,9 @@ namespace HomeControl
 					NastaveniPrvku.AktivujPoslaniVseho();
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				UzivatelskaHlaseni.ChyboveHlaseni(ex.Message, LanguageMethods.GetStringFromResource("Message_ObnovaDat"));
 			}
 			finally
 			{
@@ -267,8 +269,8 @@ namespace HomeControl
 					frmDialog.ShowDialog();
 					string newFileName = frmDialog.textBox1.Text;
 					// The rename happens only when the name changed and is not empty. File.Move
-					// throws if the target already exists. The empty catch then leaves the list
-					// unchanged.
+					// throws if the target already exists; the catch then reports it and leaves the
+					// list unchanged.
 					if (oldFileName != newFileName & newFileName.Length > 0)
 					{
 						string pathOldFile = ObecneVar.AdresarZaloh + oldFileName + Konstanty.BackupFileExtension;
@@ -278,8 +280,9 @@ namespace HomeControl
 					this.SeznamZaloh(false);
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				UzivatelskaHlaseni.ChyboveHlaseni(ex.Message, LanguageMethods.GetStringFromResource("ToolTip_PrejmenovatSoubor"));
 			}
 		}
 

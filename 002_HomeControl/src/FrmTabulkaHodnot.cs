@@ -202,8 +202,10 @@ namespace HomeControl
                     staticData.Data = parser.LoadStaticData(staticData.Data);
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                UzivatelskaHlaseni.ChyboveHlaseni(ex.Message, ex.Source);
+            }
         }
 
         /// <summary>
@@ -368,14 +370,14 @@ namespace HomeControl
 
                 string title = LanguageMethods.GetStringFromResource("ToolTip_PolohaVentilu");
 
-                // Matched against the device name. Any name other than "HD" or "TS" keeps the
-                // default title set above.
-                switch (NazevOznacenenhoPrvku())
+                // Matched against the type of the device whose rows are shown (the grid title). Any
+                // type other than HD or TS keeps the default title set above.
+                switch (TypPrvku(superGridHodnot.PrimaryGrid.Title.Text))
                 {
-                    case "HD":
+                    case TabulkyPrvku.HD:
                         title = LanguageMethods.GetStringFromResource("ToolTip_PolohaVentilu");
                         break;
-                    case "TS":
+                    case TabulkyPrvku.TS:
                         title = LanguageMethods.GetStringFromResource("ToolTip_Výstup");
                         break;
                 }
