@@ -99,11 +99,15 @@ namespace HomeControl.Tests
         }
 
         [Fact]
-        public void LoadDataOfAMissingFileKeepsTheUnit()
+        public void LoadDataOfAMissingFileKeepsTheUnitAndABrokenFileThrows()
         {
             CJ cj = new CJ();
             Assert.Same(cj, new XmlDataParser().LoadData(cj, Path.Combine(Path.GetTempPath(), "missing_hcdata.xml")));
             Assert.Empty(cj.HD);
+            string file = Path.Combine(Path.GetTempPath(), "hcdata_" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(file, "<HOMECONTROL><CJ><TYP>0</TYP>");
+            Assert.ThrowsAny<System.Xml.XmlException>(() => new XmlDataParser().LoadData(new CJ(), file));
+            File.Delete(file);
         }
 
         [Fact]

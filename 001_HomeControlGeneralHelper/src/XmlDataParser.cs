@@ -397,7 +397,7 @@ namespace HomeControl.GeneralHelper
         /// <summary>
         /// A single forward pass over the file. Container elements reset one slot of AddressArray,
         /// address elements set it, and every other element is read as a value for the current
-        /// device type and address.
+        /// device type and address. A file that does not read to its end throws.
         /// </summary>
         public CJ LoadData(CJ CJ, string filePath)
         {
@@ -447,7 +447,7 @@ namespace HomeControl.GeneralHelper
                     }
                 }
             }
-            catch { }
+            catch { throw; }
 
             return CJ;
         }
@@ -611,9 +611,9 @@ namespace HomeControl.GeneralHelper
         {
             string value = string.Empty;
             // ReadElementString throws on elements with child elements or wrong positioning. That
-            // case gives an empty string here.
+            // case gives an empty string here; a file that breaks off is thrown on.
             try { value = reader.ReadElementString(); }
-            catch { }
+            catch { if (reader.ReadState == ReadState.Error) throw; }
 
             return value;
         }
