@@ -110,6 +110,11 @@ namespace HomeControl.Tests
         private byte[] Answer(params byte[] payload)
         {
             Receive(Telegram(payload));
+            return Frame();
+        }
+
+        private byte[] Frame()
+        {
             byte[] frame = new byte[11];
             for (int n = 0; n < frame.Length;)
                 n += mLink.Unit.Read(frame, n, frame.Length - n);
@@ -191,6 +196,12 @@ namespace HomeControl.Tests
             Assert.Equal(16m, cj.VacationTemeprature);
             Assert.True(cj.VacationModeIsActive);
             Assert.False(CommunicationTags.mZjistitKonecDovolene);
+
+            // The unit counts months from 0: a holiday that ends in January.
+            CommunicationTags.mZjistitKonecDovolene = true;
+            Assert.Equal(Telegram(6, 0, 0, 0, 5, 0, 7), Answer(Cyklus));
+            Receive(Telegram(5, 27, 0, 5, 18, 30, 32));
+            Assert.Equal(new DateTime(2027, 1, 5, 18, 30, 0), cj.VacationEnd);
         }
 
         [Fact]
@@ -228,6 +239,38 @@ namespace HomeControl.Tests
             Assert.False(hd.Properties.ActivationIsNeeded);
             Assert.False(hd.Properties.RequestStatusFromMaster);
             Assert.True(CurrentData.mCjData.HD[0].Properties.ActivationIsNeeded);
+        }
+
+        [Fact]
+        public void BaudRateSwitchGoesOutBeforeThePortSpeedsUp()
+        {
+            typeof(SerialComm).GetMethod("Send_CjBaudRate", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            SerialComm.mSerialPort.BaudRate = 9600;
+            Assert.Equal(Telegram(6, 0x81, 0, 0, 5, 0, 0x43), Frame());
+        }
+
+        [Fact]
+        public void ConnectFindsAPortAfterTheLastSearchLostIt()
+        {
+            using (MessageAnswers answers = new MessageAnswers())
+            {
+                // A search with no serial port at all leaves no port object; the unit is back.
+                SerialComm.UkoncitSpojeni();
+                SerialComm.mSerialPort = null;
+                FoundCjOnSerialPort.SerialPortCj();
+                Assert.Equal("/dev/ttyUSB9", SerialComm.mSerialPort.PortName);
+                Assert.Empty(answers.Texts);
+
+                // A port name that is not listed: the first listed port is opened.
+                SerialComm.mSerialPort.PortName = "COM1";
+                SerialComm.ZahajitSpojeni();
+                Assert.Equal(FoundCjOnSerialPort.SerialPortList()[0].PortName, SerialComm.mSerialPort.PortName);
+                Assert.True(SerialComm.mSerialPort.IsOpen);
+
+                SerialComm.UkoncitSpojeni();
+                FoundCjOnSerialPort.SerialPortCj();
+                SerialComm.ZahajitSpojeni();
+            }
         }
 
         [Theory]

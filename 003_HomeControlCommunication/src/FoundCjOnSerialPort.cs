@@ -19,9 +19,9 @@ namespace HomeControl.Communication
         /// </summary>
         public static void SerialPortCj()
         {
+            FTDI myFtdiDevice = new FTDI();
             try
             {
-                FTDI myFtdiDevice = new FTDI();
                 uint ftdiDeviceCount = 0;
                 myFtdiDevice.GetNumberOfDevices(ref ftdiDeviceCount);
 
@@ -31,6 +31,13 @@ namespace HomeControl.Communication
                 {
                     string frmCOMPortName;
                     myFtdiDevice.GetCOMPort(out frmCOMPortName);
+                    // A search that found no serial port at all cleared the port object; it is
+                    // made again, with the receive handler, now that the unit is back.
+                    if (SerialComm.mSerialPort == null)
+                    {
+                        SerialComm.mSerialPort = new SerialPort(frmCOMPortName, 9600, Parity.None, 8);
+                        SerialComm.InicializujSerialPortEvent(SerialComm.mSerialPort);
+                    }
                     SerialComm.mSerialPort.PortName = frmCOMPortName;
                     ObecneVar.textProStatusBar = LanguageMethods.GetStringFromResource("TextProStatusBar_PripojteSeStiskemPripojit");
                     mSerialPortfound = true;
@@ -53,18 +60,20 @@ namespace HomeControl.Communication
                         SerialComm.mSerialPort = null;
                     }
                 }
-
-                // This runs after both branches so that a device opened by description is always
-                // released. The COM name has to be read while the device is open, so closing must
-                // stay after GetCOMPort.
-                if (myFtdiDevice.IsOpen)
-                {
-                    myFtdiDevice.Close();
-                }
             }
             catch (Exception ex)
             {
                 UzivatelskaHlaseni.ChyboveHlaseni(ex.Message, ex.Source);
+            }
+            finally
+            {
+                // This runs after both branches and after an error, so that a device opened by
+                // description is always released. The COM name has to be read while the device is
+                // open, so closing must stay after GetCOMPort.
+                if (myFtdiDevice.IsOpen)
+                {
+                    myFtdiDevice.Close();
+                }
             }
         }
 

@@ -188,12 +188,12 @@ namespace HomeControl.Communication
         public static void ZahajitSpojeni()
         {
 
-            // If the port check fails, the port is closed and the field is set to null, so the
-            // not-found branch below runs and reports that no unit was found.
+            // If the port check fails, the port is closed and the first listed port is used; with
+            // no port listed the field is set to null, so the not-found branch below runs and
+            // reports that no unit was found.
             if (!FoundCjOnSerialPort.ExistSerialPort(mSerialPort))
             {
                 mSerialPort.Close();
-                mSerialPort = null;
                 SerialPort[] tmpAvailiblePort = FoundCjOnSerialPort.SerialPortList();
                 if (tmpAvailiblePort.Length != 0)
                 {
@@ -202,6 +202,8 @@ namespace HomeControl.Communication
                         mSerialPort.PortName = tmpAvailiblePort[0].PortName;
                     }
                 }
+                else
+                    mSerialPort = null;
             }
             if (mSerialPort != null)
             {
@@ -996,7 +998,7 @@ namespace HomeControl.Communication
             // and module code (1 back). Codes 0x64 and 0x61 are skipped and not stored.
             for (int index = 0; index < byteData.Count; index++)
             {
-                if (byteData[index] == '#' && index > 1)
+                if (byteData[index] == '#' && index > 3)
                 {
                     CjError tmpError = new CjError();
                     tmpError.Adresa = byteData[index - 2];
@@ -1410,9 +1412,9 @@ namespace HomeControl.Communication
             {
                 DateTime tmpdovolenaKonec = DateTime.Now.AddDays(-1);
                 decimal tmpTeplotaKonceDovole = 5;
-                // Byte 1 equal to 128, or a zero year, month or day, means no vacation is set.
-                // Only the query flag is cleared in that case.
-                if (byteData[1] != 128 && byteData[1] != 0 && byteData[2] != 0 && byteData[3] != 0 && byteData[1] != 0 && byteData[2] != 0 && byteData[3] != 0)
+                // Byte 1 equal to 128, or a zero year or day, means no vacation is set (month 0 is
+                // January). Only the query flag is cleared in that case.
+                if (byteData[1] != 128 && byteData[1] != 0 && byteData[3] != 0)
                 {
                     byte Rok = byteData[1];
                     byte Mesic = byteData[2];
@@ -1423,10 +1425,10 @@ namespace HomeControl.Communication
                     byte Minuty = byteData[5];
                     tmpTeplotaKonceDovole = Prevody.ByteNaTeplotu(byteData[6]);
                     if (Rok > 99) Rok = 99;
-                    else if (Mesic > 12) Mesic = 12;
-                    else if (Den > 31) Den = 31;
-                    else if (Hodiny > 23) Hodiny = 23;
-                    else if (Minuty > 59) Minuty = 59;
+                    if (Mesic > 12) Mesic = 12;
+                    if (Den > 31) Den = 31;
+                    if (Hodiny > 23) Hodiny = 23;
+                    if (Minuty > 59) Minuty = 59;
                     // The year byte is an offset from 2000.
                     tmpdovolenaKonec = new DateTime(2000 + Rok, Mesic, Den, Hodiny, Minuty, 0);
 
@@ -1455,6 +1457,7 @@ namespace HomeControl.Communication
             byte tmpRozsirenyModPrikazu = Prevody.PoleBituNaByte(0, 7, tmpPoleBituRozsirenyMod);
             byte[] tmpData = new byte[] { 6, tmpRozsirenyModPrikazu, 0, 0, 5, 0, 0x43, 0, 0, 0,  0};
 
+            PoslatData(tmpData, EnumCommDataName.BaudRateChange);
             SetupSerialPortSpeedToHigh();
         }
 

@@ -18,11 +18,11 @@ namespace HomeControl.Communication
         public Enumerations.SerialCommunicationEnum SerialPortCj(ref string SerialPortName)
         {
             var ret = Enumerations.SerialCommunicationEnum.ControlUnitNotFound;
+            var ftdiDevice = new FTD2XX_NET.FTDI();
 
             try
             {
                 uint ftdiDeviceCount = 0;
-                var ftdiDevice = new FTD2XX_NET.FTDI();
                 // The device count is read but never used to decide the result.
                 ftdiDevice.GetNumberOfDevices(ref ftdiDeviceCount);
 
@@ -47,15 +47,17 @@ namespace HomeControl.Communication
                         SerialPortName = "none";
                     }
                 }
-
-                // Close runs only on the success path; an exception skips it and returns
-                // ControlUnitNotFound after showing the error.
-                if (ftdiDevice.IsOpen)
-                    ftdiDevice.Close();
             }
             catch (Exception ex)
             {
                 UzivatelskaHlaseni.ChyboveHlaseni(ex.Message, ex.Source);
+            }
+            finally
+            {
+                // Close runs after an exception too, which returns ControlUnitNotFound after
+                // showing the error.
+                if (ftdiDevice.IsOpen)
+                    ftdiDevice.Close();
             }
 
             return ret;
