@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using DevComponents.DotNetBar.Controls;
 using HomeControl.CustomControls;
 using HomeControl.DataItems;
 using HomeControl.GeneralHelper;
@@ -37,6 +38,29 @@ namespace HomeControl.Tests
                 Assert.Equal(5m, volic.Teplota);
                 volic.Teplota = 21.7m;
                 Assert.Equal(21.5m, volic.Teplota);
+
+                // The buttons step by half a degree and stop at the limits.
+                ProgressBarX bar = Pole<ProgressBarX>(volic, "progressBarTeplota");
+                volic.Teplota = 29.8m;
+                Volat(volic, "buttonTeplotaPlus_Click", volic, EventArgs.Empty);
+                Assert.Equal(300, bar.Value);
+                volic.Teplota = 5.2m;
+                Volat(volic, "buttonTeplotaMinus_Click", volic, EventArgs.Empty);
+                Assert.Equal(50, bar.Value);
+            }
+        }
+
+        [Fact]
+        public void VerticalSelectorKeepsItsValueWhenItsRangeChanges()
+        {
+            using (ProgressBarVertical volic = new ProgressBarVertical())
+            {
+                volic.Hodnota = 5;
+                volic.MaximalniHodnota = 10;
+                Assert.Equal(5, volic.Hodnota);
+                volic.MinimalniHodnota = 7;
+                Assert.Equal(7, volic.Hodnota);
+                Assert.False(Pole<Control>(volic, "buttonMinus").Enabled);
             }
         }
 

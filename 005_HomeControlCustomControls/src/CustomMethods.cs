@@ -192,10 +192,9 @@ namespace HomeControl.CustomControls
             {
                 if (plus)
                 {
-                    // The bound is tested against a step of 1, not OffsetZmeny. With Value 95,
-                    // Maximum 100 and OffsetZmeny 10, the setter gets 105. The catch then returns
-                    // whatever Value the control holds.
-                    if ((ProgressBar.Value + 1) > ProgressBar.Maximum)
+                    // A step that would pass the bound stops at the bound. With Value 95, Maximum
+                    // 100 and OffsetZmeny 10, the value becomes 100.
+                    if ((ProgressBar.Value + OffsetZmeny) > ProgressBar.Maximum)
                     {
                         ProgressBar.Value = ProgressBar.Maximum;
                     }
@@ -206,8 +205,8 @@ namespace HomeControl.CustomControls
                 }
                 else
                 {
-                    // The lower bound is likewise tested against a step of 1, not OffsetZmeny.
-                    if ((ProgressBar.Value - 1) < ProgressBar.Minimum)
+                    // The lower bound is likewise tested against the whole step.
+                    if ((ProgressBar.Value - OffsetZmeny) < ProgressBar.Minimum)
                     {
                         ProgressBar.Value = ProgressBar.Minimum;
                     }

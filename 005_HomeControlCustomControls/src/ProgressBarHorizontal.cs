@@ -90,11 +90,12 @@ this.ZmeniHodnotu(Operace.Plus);
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.progressBarHodnot = new DevComponents.DotNetBar.Controls.ProgressBarX();
             this.buttonPlus = new DevComponents.DotNetBar.ButtonX();
             this.buttonMinus = new DevComponents.DotNetBar.ButtonX();
             this.styleManager1 = new DevComponents.DotNetBar.StyleManager();
-            this.toolTip1 = new ToolTip();
+            this.toolTip1 = new ToolTip(this.components);
             this.SuspendLayout();
             // 
             // progressBarHodnot
@@ -227,9 +228,9 @@ this.ZmeniHodnotu(Operace.Plus);
                     if (this.progressBarHodnot.Maximum <= this.progressBarHodnot.Minimum) this.progressBarHodnot.Minimum = cislo - 1;
                     break;
             }
-            // After either bound changes, the value restarts at the new Minimum. For example,
-            // setting MinimalValue to 5 leaves Value at 5.
-            this.progressBarHodnot.Value = this.progressBarHodnot.Minimum;
+            // After either bound changes, the value restarts at the new Minimum and the button
+            // states follow. For example, setting MinimalValue to 5 leaves Value at 5.
+            this.NastavitHodnotu(this.progressBarHodnot.Minimum);
         }
 
         private void progressBarHodnot_MouseClick(object sender, MouseEventArgs e)

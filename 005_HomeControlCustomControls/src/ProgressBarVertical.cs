@@ -217,9 +217,6 @@ namespace HomeControl.CustomControls
         {
             if (rozsah == Rozsah.Min)
             {
-                // The value is zeroed before the bound moves, and this method does not clamp it
-                // again, so a new Minimum above zero leaves Value below it.
-                this.progressBarHodnot.Value = 0;
                 this.progressBarHodnot.Minimum = cislo;
                 // Keeps Maximum above Minimum. For example, setting Minimum to 30 while Maximum is
                 // 22 makes Maximum 31.
@@ -230,7 +227,6 @@ namespace HomeControl.CustomControls
             }
             if (rozsah == Rozsah.Max)
             {
-                this.progressBarHodnot.Value = 0;
                 this.progressBarHodnot.Maximum = cislo;
                 // Keeps Minimum below Maximum. For example, setting Maximum to 0 while Minimum is
                 // 1 makes Minimum -1.
@@ -239,6 +235,8 @@ namespace HomeControl.CustomControls
                     this.progressBarHodnot.Minimum = this.progressBarHodnot.Maximum - 1;
                 }
             }
+            // The value is kept, clamped to the new bounds, and the button states follow them.
+            this.NastavitHodnotu(this.progressBarHodnot.Value);
         }
 
         private void progressBarHodnot_MouseClick(object sender, MouseEventArgs e)
