@@ -20,15 +20,15 @@ namespace HomeControl.GeneralHelper
             {
                 // These three codes must match the cases in both ModuleName overloads, or a round
                 // trip from enum to code and back yields none.
-                ModuleCode = 0x48;
+                ModuleCode = ModuleCodes.cmHd;
             }
             else if (Module == Enumerations.ModulesTablesEnum.PK)
             {
-                ModuleCode = 0x54;
+                ModuleCode = ModuleCodes.cmPk;
             }
             else if (Module == Enumerations.ModulesTablesEnum.TS)
             {
-                ModuleCode = 0x5A;
+                ModuleCode = ModuleCodes.cmTs;
             }
             return ModuleCode;
         }
@@ -101,15 +101,15 @@ namespace HomeControl.GeneralHelper
             // An unknown code returns an empty string with no address suffix, so callers can test
             // Length to detect it.
             string ModuleName = String.Empty;
-            if (ModuleCode == 0x48)
+            if (ModuleCode == ModuleCodes.cmHd)
             {
                 ModuleName = HomeControl.Constants.Enumerations.ModulesTablesEnum.HD.ToString();
             }
-            else if (ModuleCode == 0x54)
+            else if (ModuleCode == ModuleCodes.cmPk)
             {
                 ModuleName = HomeControl.Constants.Enumerations.ModulesTablesEnum.PK.ToString();
             }
-            else if (ModuleCode == 0x5A)
+            else if (ModuleCode == ModuleCodes.cmTs)
             {
                 ModuleName = HomeControl.Constants.Enumerations.ModulesTablesEnum.TS.ToString();
             }
@@ -129,19 +129,19 @@ namespace HomeControl.GeneralHelper
             Enumerations.ModulesTablesEnum ModuleName = Enumerations.ModulesTablesEnum.none;
             switch (ModuleCode)
             {
-                case 0x48:
+                case ModuleCodes.cmHd:
                     {
                         ModuleName = Enumerations.ModulesTablesEnum.HD;
                         break;
                     }
 
-                case 0x54:
+                case ModuleCodes.cmPk:
                     {
                         ModuleName = Enumerations.ModulesTablesEnum.PK;
                         break;
                     }
 
-                case 0x5A:
+                case ModuleCodes.cmTs:
                     {
                         ModuleName = Enumerations.ModulesTablesEnum.TS;
                         break;

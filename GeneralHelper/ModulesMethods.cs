@@ -21,15 +21,15 @@ namespace HomeControl.GeneralHelper
             byte kodPrvku = 0;
             if (NazevPrvku == TabulkyPrvku.HD)
             {
-                kodPrvku = 72;
+                kodPrvku = ModuleCodes.HD;
             }
             else if (NazevPrvku == TabulkyPrvku.PK)
             {
-                kodPrvku = 84;
+                kodPrvku = ModuleCodes.PK;
             }
             else if (NazevPrvku == TabulkyPrvku.TS)
             {
-                kodPrvku = 90;
+                kodPrvku = ModuleCodes.TS;
             }
 
             return kodPrvku;
@@ -90,15 +90,15 @@ namespace HomeControl.GeneralHelper
 
             switch (KodPrvku)
             {
-                case 72:
+                case ModuleCodes.HD:
                     vysledek = TabulkyPrvku.HD.ToString();
                     break;
 
-                case 84:
+                case ModuleCodes.PK:
                     vysledek = TabulkyPrvku.PK.ToString();
                     break;
 
-                case 90:
+                case ModuleCodes.TS:
                     vysledek = TabulkyPrvku.TS.ToString();
                     break;
             }
@@ -120,15 +120,15 @@ namespace HomeControl.GeneralHelper
 
             switch (KodPrvku)
             {
-                case 72:
+                case ModuleCodes.HD:
                     prvek = TabulkyPrvku.HD;
                     break;
 
-                case 84:
+                case ModuleCodes.PK:
                     prvek = TabulkyPrvku.PK;
                     break;
 
-                case 90:
+                case ModuleCodes.TS:
                     prvek = TabulkyPrvku.TS;
                     break;
             }
