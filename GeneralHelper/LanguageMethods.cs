@@ -46,8 +46,7 @@ namespace HomeControl.GeneralHelper
         {
              // Any value outside the three members falls back to en-US.
              CultureInfo ci = new CultureInfo("en-US");
-             // Comparing the cast with 0 is the same test as Jazyk == CZ.
-             if((int)Jazyk == 0)
+             if(Jazyk == LanguageMethods.LanguageNames.CZ)
              {
                 ci = new CultureInfo("cs-CZ");
              }
@@ -129,13 +128,13 @@ namespace HomeControl.GeneralHelper
                 int vysledek = ObecneMetody.ReadValueFromRegistry(cmLanguage);
                 switch (vysledek)
                 {
-                    case 0:
+                    case (int)LanguageMethods.LanguageNames.CZ:
                         ci = GetCi(LanguageMethods.LanguageNames.CZ);
                         break;
-                    case 1:
+                    case (int)LanguageMethods.LanguageNames.DE:
                         ci = GetCi(LanguageMethods.LanguageNames.DE);
                         break;
-                    case 2:
+                    case (int)LanguageMethods.LanguageNames.EN:
                         ci = GetCi(LanguageMethods.LanguageNames.EN);
                         break;
                     default:
