@@ -378,9 +378,9 @@ namespace HomeControl.GeneralHelper
 
                 // jestliže podřízený jazyk neobsahuje klíč pak chyba
                 bool found = false;
-                foreach (DictionaryEntry itemCZ in slovnikSLAVE)
+                foreach (DictionaryEntry itemSLAVE in slovnikSLAVE)
                 {
-                    if (itemCZ.Key.ToString() == item.Key.ToString())
+                    if (itemSLAVE.Key.ToString() == item.Key.ToString())
                     {
                         found = true;
                         break;
