@@ -133,9 +133,9 @@ namespace HomeControl.GeneralHelper
             int HourValue = Time.Hour;
             // Minutes round down to 10 minute slots, 8 slots per hour: 07:35 gives 7*8+3 = 59.
             int MinuteValue = Time.Minute / 10;
-            int HourMultiply60 = HourValue * 8;
+            int HourMultiply8 = HourValue * 8;
             // The hex round trip returns the same number; 23:50 gives 189, which fits a byte.
-            return (byte)HexToDec(DecToHex(MinuteValue + HourMultiply60));
+            return (byte)HexToDec(DecToHex(MinuteValue + HourMultiply8));
         }
 
         /// <summary>
