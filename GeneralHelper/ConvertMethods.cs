@@ -156,7 +156,7 @@ namespace HomeControl.GeneralHelper
             {
                 // Inverse of TimeToByte: 59 gives 07:30. Slots 6 and 7 of an hour give 60 or 70
                 // minutes and throw, so they fall back to now.
-                TimeHourValue = (int)Value / 8;
+                TimeHourValue = Value / 8;
                 TimeMinuteValue = 10 * (Value - TimeHourValue * 8);
 
                 // The date part is today, taken from three separate Now reads.
@@ -353,7 +353,7 @@ namespace HomeControl.GeneralHelper
             try
             {
                 // Same as TwoBytesToDouble, but exact in decimal.
-                MyValue = CeleCislo + (decimal)DesetinneCislo / 10M;
+                MyValue = CeleCislo + DesetinneCislo / 10M;
                 return MyValue;
             }
             catch
