@@ -32,8 +32,8 @@ namespace HomeControl.GeneralHelper
         {
             try
             {
-                SuperTooltipInfo SuperTooltip1 = CreateHelpToolTip(string.Empty, bodyText);
-                superToolTipControl.SetSuperTooltip(button, SuperTooltip1);
+                SuperTooltipInfo superTooltip = CreateHelpToolTip(string.Empty, bodyText);
+                superToolTipControl.SetSuperTooltip(button, superTooltip);
                 // DefaultFont belongs to the whole SuperTooltip control, so the last call sets it
                 // for every tooltip that control shows. Any exception is swallowed and the button
                 // is left without a tooltip.

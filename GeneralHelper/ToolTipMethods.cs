@@ -28,8 +28,8 @@ namespace HomeControl.GeneralHelper
         {
             try
             {
-                SuperTooltipInfo tooltipTopSize = CreateToolTipWithoutImage(string.Empty, BodyText);
-                SuperToolTipControl.SetSuperTooltip(Button, tooltipTopSize);
+                SuperTooltipInfo tooltipInfo = CreateToolTipWithoutImage(string.Empty, BodyText);
+                SuperToolTipControl.SetSuperTooltip(Button, tooltipInfo);
                 SuperToolTipControl.DefaultFont = new Font(new FontFamily("Segoe UI"), 10, FontStyle.Bold);
             }
             catch { }
