@@ -13,15 +13,15 @@ namespace HomeControl.GeneralHelper
         {
             try
             {
-                SaveFileDialog ehh = new SaveFileDialog();
-                ehh.Filter = "Jpg obrázek (*.jpg)|*.jpg";
-                ehh.Title = "Uložit graf do obrázku";
-                DialogResult result = ehh.ShowDialog();
+                SaveFileDialog saveFileDialog = new SaveFileDialog();
+                saveFileDialog.Filter = "Jpg obrázek (*.jpg)|*.jpg";
+                saveFileDialog.Title = "Uložit graf do obrázku";
+                DialogResult result = saveFileDialog.ShowDialog();
                 if (result == DialogResult.OK)
                 {
-                    graf.SaveImage(ehh.FileName, ChartImageFormat.Jpeg);
+                    graf.SaveImage(saveFileDialog.FileName, ChartImageFormat.Jpeg);
                 }
-                ehh.Dispose();
+                saveFileDialog.Dispose();
             }
             catch
             {
