@@ -490,7 +490,7 @@ namespace HomeControl.GeneralHelper
         {
             bool hd = false;
             bool ts = false;
-            bool allModulesAreOff = false;
+            bool allModulesInExpectedMode = false;
 
             try
             {
@@ -511,12 +511,12 @@ namespace HomeControl.GeneralHelper
                 }
                 ts = (onTs == HcData.CurrentData.mCjData.TS.Count);
 
-                allModulesAreOff = hd && ts;
+                allModulesInExpectedMode = hd && ts;
             }
             catch
             {
             }
-            return allModulesAreOff;
+            return allModulesInExpectedMode;
         }
 
         /// <summary>
