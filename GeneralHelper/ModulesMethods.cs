@@ -463,7 +463,7 @@ namespace HomeControl.GeneralHelper
         }
 
         /// <summary>
-        /// Modes other than RucniOff, Ventilace and Okno give 0.
+        /// Modes other than Man, Auto and Auto0 give 0.
         /// </summary>
         public static decimal GetTempByTheOperatingMode(ProvozniRezimy mode, decimal tempInAutoMode, decimal tempInManualMode)
         {
@@ -520,7 +520,7 @@ namespace HomeControl.GeneralHelper
         }
 
         /// <summary>
-        /// Only modules on this program and in Ventilace mode get the new temperature. A module is
+        /// Only modules on this program and in Auto mode get the new temperature. A module is
         /// flagged for sending only when its value actually changes.
         /// </summary>
         public static void SetTemperatureForAutomaticModetoAllModules(byte ProgramNumber)
