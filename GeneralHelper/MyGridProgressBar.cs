@@ -52,11 +52,10 @@ namespace HomeControl.GeneralHelper
                 
 
                 GridElement gridElement = panel.GetCell(rowIndex, columnIndex);
-                object aval = gridElement.Value;
 
                 // A null cell value shows as 0, any other number rounded to a whole one. The text shows
                 // the bare number.
-                this.Value = System.Convert.ToInt32(aval);
+                this.Value = System.Convert.ToInt32(gridElement.Value);
                 this.Text = this.Value.ToString();
             }
         }
