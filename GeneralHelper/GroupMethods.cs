@@ -144,9 +144,9 @@ namespace HomeControl.GeneralHelper
                     break;
                 case Enumerations.GroupModuleTypeEnum.TemperatureSensor:
                     List<ModuleTs> Ts_List = this.GetAssignedTsToGroup(groupindex);
-                    foreach (ModuleTs hd in Ts_List)
+                    foreach (ModuleTs ts in Ts_List)
                     {
-                        moduleIndexList.Add(HcData.CurrentData.mCjData.Ts.IndexOf(hd));
+                        moduleIndexList.Add(HcData.CurrentData.mCjData.Ts.IndexOf(ts));
                     }
                     break;
             }
