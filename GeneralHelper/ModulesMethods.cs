@@ -21,15 +21,15 @@ namespace HomeControl.GeneralHelper
             byte kodPrvku = 0;
             if (NazevPrvku == TabulkyPrvku.HD)
             {
-                kodPrvku = 72;
+                kodPrvku = ModuleCodes.HD;
             }
             else if (NazevPrvku == TabulkyPrvku.PK)
             {
-                kodPrvku = 84;
+                kodPrvku = ModuleCodes.PK;
             }
             else if (NazevPrvku == TabulkyPrvku.TS)
             {
-                kodPrvku = 90;
+                kodPrvku = ModuleCodes.TS;
             }
 
             return kodPrvku;
@@ -90,15 +90,15 @@ namespace HomeControl.GeneralHelper
 
             switch (KodPrvku)
             {
-                case 72:
+                case ModuleCodes.HD:
                     vysledek = TabulkyPrvku.HD.ToString();
                     break;
 
-                case 84:
+                case ModuleCodes.PK:
                     vysledek = TabulkyPrvku.PK.ToString();
                     break;
 
-                case 90:
+                case ModuleCodes.TS:
                     vysledek = TabulkyPrvku.TS.ToString();
                     break;
             }
@@ -120,15 +120,15 @@ namespace HomeControl.GeneralHelper
 
             switch (KodPrvku)
             {
-                case 72:
+                case ModuleCodes.HD:
                     prvek = TabulkyPrvku.HD;
                     break;
 
-                case 84:
+                case ModuleCodes.PK:
                     prvek = TabulkyPrvku.PK;
                     break;
 
-                case 90:
+                case ModuleCodes.TS:
                     prvek = TabulkyPrvku.TS;
                     break;
             }
@@ -463,7 +463,7 @@ namespace HomeControl.GeneralHelper
         }
 
         /// <summary>
-        /// Modes other than RucniOff, Ventilace and Okno give 0.
+        /// Modes other than Man, Auto and Auto0 give 0.
         /// </summary>
         public static decimal GetTempByTheOperatingMode(ProvozniRezimy mode, decimal tempInAutoMode, decimal tempInManualMode)
         {
@@ -490,7 +490,7 @@ namespace HomeControl.GeneralHelper
         {
             bool hd = false;
             bool ts = false;
-            bool allModulesAreOff = false;
+            bool allModulesInExpectedMode = false;
 
             try
             {
@@ -511,16 +511,16 @@ namespace HomeControl.GeneralHelper
                 }
                 ts = (onTs == HcData.CurrentData.mCjData.TS.Count);
 
-                allModulesAreOff = hd && ts;
+                allModulesInExpectedMode = hd && ts;
             }
             catch
             {
             }
-            return allModulesAreOff;
+            return allModulesInExpectedMode;
         }
 
         /// <summary>
-        /// Only modules on this program and in Ventilace mode get the new temperature. A module is
+        /// Only modules on this program and in Auto mode get the new temperature. A module is
         /// flagged for sending only when its value actually changes.
         /// </summary>
         public static void SetTemperatureForAutomaticModetoAllModules(byte ProgramNumber)
