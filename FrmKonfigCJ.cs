@@ -255,17 +255,17 @@ namespace HomeControl
         {
             comboBoxLetniRezim.Items.Clear();
 
-            ComboBoxItem cbRegResviRowi= new ComboBoxItem();
-            cbRegResviRowi.Name = "vypnut";
-            cbRegResviRowi.Text = LanguageMethods.GetStringFromResource("Text_RegulacniRezim_LetniVyp");
+            ComboBoxItem cbRegResLetniVyp= new ComboBoxItem();
+            cbRegResLetniVyp.Name = "vypnut";
+            cbRegResLetniVyp.Text = LanguageMethods.GetStringFromResource("Text_RegulacniRezim_LetniVyp");
 
-            comboBoxLetniRezim.Items.Add(cbRegResviRowi);
+            comboBoxLetniRezim.Items.Add(cbRegResLetniVyp);
 
-            ComboBoxItem cbRegResPredcZap = new ComboBoxItem();
-            cbRegResPredcZap.Name = "zapnut";
-            cbRegResPredcZap.Text = LanguageMethods.GetStringFromResource("Text_RegulacniRezim_LetniZap");
+            ComboBoxItem cbRegResLetniZap = new ComboBoxItem();
+            cbRegResLetniZap.Name = "zapnut";
+            cbRegResLetniZap.Text = LanguageMethods.GetStringFromResource("Text_RegulacniRezim_LetniZap");
 
-            comboBoxLetniRezim.Items.Add(cbRegResPredcZap);					
+            comboBoxLetniRezim.Items.Add(cbRegResLetniZap);					
         }
 
 
