@@ -65,7 +65,7 @@ namespace HomeControl
       this.timer1.Tick += new EventHandler(this.timer1_Tick);
       this.AutoScaleMode = AutoScaleMode.None;
       this.BackColor = Color.Gray;
-      this.BackgroundImage = (Image) Properties.Resources.domek_fin_01_fix_01a_s_napisem1;
+      this.BackgroundImage = Properties.Resources.domek_fin_01_fix_01a_s_napisem1;
       this.BackgroundImageLayout = ImageLayout.Stretch;
       this.BottomLeftCornerSize = 10;
       this.BottomRightCornerSize = 20;

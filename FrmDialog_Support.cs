@@ -46,7 +46,7 @@ namespace HomeControl
         this.Text = LanguageMethods.GetStringFromResource("MenuItemText_Podpora") + " HomeControl";
         // With a prefix P, the label shows P followed by "  8:00 - 15:00".
         this.labelProvozniDoba.Text = LanguageMethods.GetStringFromResource("Label_PracovniDny") + this.mTime;
-        new GeneralToolTip().CreateButtonToolTip(this.superTooltip1, (IComponent) this.buttonItemExit, LanguageMethods.GetStringFromResource("ToolTip_ZavriOkno"));
+        new GeneralToolTip().CreateButtonToolTip(this.superTooltip1, this.buttonItemExit, LanguageMethods.GetStringFromResource("ToolTip_ZavriOkno"));
         this.Refresh();
       }
       catch
@@ -74,7 +74,7 @@ namespace HomeControl
 
     private void InitializeComponent()
     {
-      this.components = (IContainer) new Container();
+      this.components = new Container();
       this.bar2 = new Bar();
       this.buttonItemExit = new ButtonItem();
       this.StyleManager1 = new StyleManager(this.components);
@@ -99,7 +99,7 @@ namespace HomeControl
       this.bar2.Dock = DockStyle.Right;
       this.bar2.DockOrientation = eOrientation.Vertical;
       this.bar2.Font = new Font("Segoe UI", 9f);
-      this.bar2.Items.AddRange((BaseItem[]) new ButtonItem[1]
+      this.bar2.Items.AddRange(new BaseItem[1]
       {
         this.buttonItemExit
       });
@@ -112,7 +112,7 @@ namespace HomeControl
       this.bar2.TabIndex = 85;
       this.bar2.TabStop = false;
       this.bar2.Text = "bar2";
-      this.buttonItemExit.Image = (Image) Resources.application_exit;
+      this.buttonItemExit.Image = Resources.application_exit;
       this.buttonItemExit.ImageFixedSize = new Size(60, 60);
       this.buttonItemExit.Name = "buttonItemExit";
       this.buttonItemExit.Tooltip = "Zavřít okno";
@@ -121,8 +121,8 @@ namespace HomeControl
       this.StyleManager1.MetroColorParameters = new MetroColorGeneratorParameters(Color.White, Color.Yellow);
       this.labelX1.BackgroundStyle.CornerType = eCornerType.Square;
       this.labelX1.Dock = DockStyle.Fill;
-      this.labelX1.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, (byte) 238);
-      this.labelX1.ForeColor = Color.FromArgb((int) byte.MaxValue, 216, 105);
+      this.labelX1.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, 238);
+      this.labelX1.ForeColor = Color.FromArgb(255, 216, 105);
       this.labelX1.Location = new Point(0, 0);
       this.labelX1.Name = "labelX1";
       this.labelX1.Size = new Size(574, 70);
@@ -131,8 +131,8 @@ namespace HomeControl
       this.labelX1.TextAlignment = StringAlignment.Center;
       this.labelX2.BackgroundStyle.CornerType = eCornerType.Square;
       this.labelX2.Dock = DockStyle.Fill;
-      this.labelX2.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, (byte) 238);
-      this.labelX2.ForeColor = Color.FromArgb((int) byte.MaxValue, 216, 105);
+      this.labelX2.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, 238);
+      this.labelX2.ForeColor = Color.FromArgb(255, 216, 105);
       this.labelX2.Location = new Point(0, 0);
       this.labelX2.Name = "labelX2";
       this.labelX2.Size = new Size(574, 70);
@@ -140,7 +140,7 @@ namespace HomeControl
       this.labelX2.Text = "support@helpdesk.example";
       this.labelX2.TextAlignment = StringAlignment.Center;
       this.pictureBox2.Dock = DockStyle.Left;
-      this.pictureBox2.Image = (Image) Resources.mail;
+      this.pictureBox2.Image = Resources.mail;
       this.pictureBox2.Location = new Point(0, 0);
       this.pictureBox2.MaximumSize = new Size(60, 60);
       this.pictureBox2.MinimumSize = new Size(60, 60);
@@ -150,7 +150,7 @@ namespace HomeControl
       this.pictureBox2.TabIndex = 88;
       this.pictureBox2.TabStop = false;
       this.pictureBox1.Dock = DockStyle.Left;
-      this.pictureBox1.Image = (Image) Resources.phoneIcon;
+      this.pictureBox1.Image = Resources.phoneIcon;
       this.pictureBox1.Location = new Point(0, 0);
       this.pictureBox1.MaximumSize = new Size(60, 60);
       this.pictureBox1.MinimumSize = new Size(60, 60);
@@ -159,15 +159,15 @@ namespace HomeControl
       this.pictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
       this.pictureBox1.TabIndex = 87;
       this.pictureBox1.TabStop = false;
-      this.panelMail.Controls.Add((Control) this.pictureBox2);
-      this.panelMail.Controls.Add((Control) this.labelX2);
+      this.panelMail.Controls.Add(this.pictureBox2);
+      this.panelMail.Controls.Add(this.labelX2);
       this.panelMail.Dock = DockStyle.Bottom;
       this.panelMail.Location = new Point(20, 70);
       this.panelMail.Name = "panelMail";
       this.panelMail.Size = new Size(574, 70);
       this.panelMail.TabIndex = 91;
-      this.panelPhone.Controls.Add((Control) this.pictureBox1);
-      this.panelPhone.Controls.Add((Control) this.labelX1);
+      this.panelPhone.Controls.Add(this.pictureBox1);
+      this.panelPhone.Controls.Add(this.labelX1);
       this.panelPhone.Dock = DockStyle.Bottom;
       this.panelPhone.Location = new Point(20, 140);
       this.panelPhone.Name = "panelPhone";
@@ -183,7 +183,7 @@ namespace HomeControl
       this.labelProvozniDoba.TabIndex = 91;
       this.labelProvozniDoba.Text = "Provozni hodiny";
       this.labelProvozniDoba.TextAlignment = StringAlignment.Center;
-      this.panelNadpis.Controls.Add((Control) this.labelProvozniDoba);
+      this.panelNadpis.Controls.Add(this.labelProvozniDoba);
       this.panelNadpis.Dock = DockStyle.Fill;
       this.panelNadpis.Location = new Point(20, 0);
       this.panelNadpis.Name = "panelNadpis";
@@ -196,10 +196,10 @@ namespace HomeControl
       this.BackColor = Color.FromArgb(66, 65, 66);
       this.ClientSize = new Size(666, 230);
       this.ControlBox = false;
-      this.Controls.Add((Control) this.panelNadpis);
-      this.Controls.Add((Control) this.panelMail);
-      this.Controls.Add((Control) this.panelPhone);
-      this.Controls.Add((Control) this.bar2);
+      this.Controls.Add(this.panelNadpis);
+      this.Controls.Add(this.panelMail);
+      this.Controls.Add(this.panelPhone);
+      this.Controls.Add(this.bar2);
       this.DoubleBuffered = true;
       this.EnableGlass = false;
       this.FormBorderStyle = FormBorderStyle.FixedToolWindow;

@@ -498,11 +498,11 @@ namespace HomeControl
             }
             
             // Letni rezim
-            if ((byte)HcData.CurrentData.mCjData.RegulationMode == (byte)0)
+            if (HcData.CurrentData.mCjData.RegulationMode == 0)
             {
                 comboBoxLetniRezim.Text = LanguageMethods.GetStringFromResource("Text_RegulacniRezim_LetniVyp");
             }
-            else if ((byte)HcData.CurrentData.mCjData.RegulationMode == (byte)2)
+            else if (HcData.CurrentData.mCjData.RegulationMode == 2)
             {
                 comboBoxLetniRezim.Text = LanguageMethods.GetStringFromResource("Text_RegulacniRezim_LetniZap");
             }
