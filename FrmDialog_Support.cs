@@ -60,7 +60,7 @@ namespace HomeControl
       this.Close();
     }
 
-    private void FrmAbout_Load(object sender, EventArgs e)
+    private void FrmDialog_Support_Load(object sender, EventArgs e)
     {
       this.LoadTexts();
     }
@@ -212,7 +212,7 @@ namespace HomeControl
       this.SizeGripStyle = SizeGripStyle.Hide;
       this.StartPosition = FormStartPosition.CenterParent;
       this.Text = "Technical support";
-      this.Load += new EventHandler(this.FrmAbout_Load);
+      this.Load += new EventHandler(this.FrmDialog_Support_Load);
       ((ISupportInitialize) this.bar2).EndInit();
       ((ISupportInitialize) this.pictureBox2).EndInit();
       ((ISupportInitialize) this.pictureBox1).EndInit();
