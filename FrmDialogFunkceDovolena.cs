@@ -92,7 +92,7 @@ namespace HomeControl
 
                 // The bar counts in tenths of the CasNaInt value, and integer division drops the
                 // rest: 125 gives 12, which reads back as 120.
-                var casIntervaluIndikatoru = Prevody.CasNaInt(mKonecDovolene)/0x0a;
+                var casIntervaluIndikatoru = Prevody.CasNaInt(mKonecDovolene)/10;
 
                 progressBarCas.Value = casIntervaluIndikatoru;
 
@@ -182,7 +182,7 @@ namespace HomeControl
 
             try
             {
-                cas = Prevody.IntNaCas(progressBarCas.Value*0x0a);
+                cas = Prevody.IntNaCas(progressBarCas.Value*10);
                 progressBarCas.ZobrazenyText = cas.ToString("H:mm");
                 progressBarCas.ZobrazitTextHodnoty = true;
 
@@ -201,7 +201,7 @@ namespace HomeControl
         /// </summary>
         private string FormatovanyCasDleHodnoty(int VstupniHodnota)
         {
-            return Prevody.IntNaCas(VstupniHodnota * 0x0a).ToString("H:mm");
+            return Prevody.IntNaCas(VstupniHodnota * 10).ToString("H:mm");
         }
 
         private void ToolTipVoliceTeploty()
