@@ -155,7 +155,7 @@ namespace HomeControl
             catch (Exception ex)
             {
                 // Errors here go only to the console, and the user is not told.
-                Console.WriteLine($"{"NastavTlactika"} - {ex.Message}");
+                Console.WriteLine($"NastavTlactika - {ex.Message}");
             }
         }
 
