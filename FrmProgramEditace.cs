@@ -271,7 +271,7 @@ namespace HomeControl
         {
             try
             {
-                ProgramDay prgDay = HcData.CurrentData.mPrograms[(int)mCisloProgramu].Days[indexDne];
+                ProgramDay prgDay = HcData.CurrentData.mPrograms[mCisloProgramu].Days[indexDne];
                 this.VlozitDoTemporaryTable(prgDay);
 
 

@@ -702,7 +702,7 @@ namespace HomeControl
         {
             Zvuky.Kliknuti(true);
 
-            mHd.AssignedProgram = (byte)this.prepinacProgramu1.CisloProgramu;
+            mHd.AssignedProgram = this.prepinacProgramu1.CisloProgramu;
 
             PrepnoutProgram(mHd.AssignedProgram - 1);
 
@@ -746,7 +746,7 @@ namespace HomeControl
         {
             Zvuky.Kliknuti(true);
           
-            using (FrmProgramEditace ProgramEditace = new FrmProgramEditace((byte)prepinacProgramu1.CisloProgramu, 0))
+            using (FrmProgramEditace ProgramEditace = new FrmProgramEditace(prepinacProgramu1.CisloProgramu, 0))
                 ProgramEditace.ShowDialog();
 
             PrepnoutProgram(mHd.AssignedProgram - 1);
