@@ -426,7 +426,6 @@ namespace HomeControl
 
 
             string strTime = string.Empty;
-            string strPrgName = string.Empty;
             double dbValue = 0;
             int radek = 0;
 
