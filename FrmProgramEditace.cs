@@ -27,9 +27,9 @@ namespace HomeControl
         private byte mIndexDne;
 
         /// <summary>
-        /// Print current program number
+        /// Index of the edited program in mPrograms: its number minus one
         /// </summary>
-        private readonly byte mCisloProgramu;
+        private readonly byte mIndexProgramu;
 
         /// <summary>
         /// Indikuje zda program byl zmìnìn
@@ -106,7 +106,7 @@ namespace HomeControl
             labelItemStatus.Text = string.Empty;
             // The caller passes a 1-based program number. It is stored as a 0-based index into
             // mPrograms and shown with 1 added back. A value of 0 wraps to 255 in the byte cast.
-            mCisloProgramu = (byte)(CisloProgramu - 1);
+            mIndexProgramu = (byte)(CisloProgramu - 1);
             mIndexDne = IndexDne;
             // The headers carry no text, and the columns show icons from imageList1 instead.
             // InicializaceTabulky rebuilds the columns on each load anyway.
@@ -271,7 +271,7 @@ namespace HomeControl
         {
             try
             {
-                ProgramDay prgDay = HcData.CurrentData.mPrograms[mCisloProgramu].Days[indexDne];
+                ProgramDay prgDay = HcData.CurrentData.mPrograms[mIndexProgramu].Days[indexDne];
                 this.VlozitDoTemporaryTable(prgDay);
 
 
@@ -311,7 +311,7 @@ namespace HomeControl
                 // Lets the axes rescale to the new day's values.
                 grafTopnehoProgramu.ResetAutoValues();
 
-                PRG prg = HcData.CurrentData.mPrograms[mCisloProgramu];
+                PRG prg = HcData.CurrentData.mPrograms[mIndexProgramu];
                 List<decimal> lstTemperatureValues = new List<decimal>();
                 List<DateTime> lstTimeValues = new List<DateTime>();
                 foreach (PRGSTEP step in prg.Days[IndexDne].Steps)
@@ -496,7 +496,7 @@ namespace HomeControl
             try
             {
 
-                HcData.CurrentData.mPrograms[mCisloProgramu].TemperatureProgram = true;
+                HcData.CurrentData.mPrograms[mIndexProgramu].TemperatureProgram = true;
                 // Rising times are checked here; a failure beeps and nothing is written.
                 this.KontrolaMaximalnichCasu();
                 if (labelItemStatus.Text != string.Empty)
@@ -524,18 +524,18 @@ namespace HomeControl
                     // AktualizovatZobrazeniHodnot, so step - 1 is the index into Steps. If there
                     // are more rows than Steps, this throws and the catch reports it, and the
                     // earlier rows stay written.
-                    HcData.CurrentData.mPrograms[mCisloProgramu].Days[indexDne].Steps[step - 1].TimeValue1 = timeValue1;
+                    HcData.CurrentData.mPrograms[mIndexProgramu].Days[indexDne].Steps[step - 1].TimeValue1 = timeValue1;
                     // TimeValue2 always receives the same time as TimeValue1.
-                    HcData.CurrentData.mPrograms[mCisloProgramu].Days[indexDne].Steps[step - 1].TimeValue2 = timeValue1;
-                    HcData.CurrentData.mPrograms[mCisloProgramu].Days[indexDne].Steps[step - 1].Temperature = temperature;
+                    HcData.CurrentData.mPrograms[mIndexProgramu].Days[indexDne].Steps[step - 1].TimeValue2 = timeValue1;
+                    HcData.CurrentData.mPrograms[mIndexProgramu].Days[indexDne].Steps[step - 1].Temperature = temperature;
 
 
                 }
-                ModulesMethods.SetTemperatureForAutomaticModetoAllModules((byte)(mCisloProgramu + 1));
+                ModulesMethods.SetTemperatureForAutomaticModetoAllModules((byte)(mIndexProgramu + 1));
 
                 // This is set last, after all rows and module temperatures are written, so the
                 // whole program is marked for sending to the master controller.
-                HcData.CurrentData.mPrograms[mCisloProgramu].SendToMaster = true;
+                HcData.CurrentData.mPrograms[mIndexProgramu].SendToMaster = true;
             }
             catch (Exception exc)
             {
@@ -546,7 +546,7 @@ namespace HomeControl
 
         private void IndikaceZvolenehoProgramu()
         {
-            this.Text = LanguageMethods.GetStringFromResource("Text_Program") + (mCisloProgramu + 1).ToString();
+            this.Text = LanguageMethods.GetStringFromResource("Text_Program") + (mIndexProgramu + 1).ToString();
             this.Refresh();
         }
 
