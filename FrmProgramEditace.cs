@@ -32,7 +32,7 @@ namespace HomeControl
         private readonly byte mIndexProgramu;
 
         /// <summary>
-        /// Indikuje zda program byl zmìnìn
+        /// Indikuje zda program byl změněn
         /// </summary>
         private bool mProgramZmenen;
 
@@ -133,7 +133,7 @@ namespace HomeControl
                 this.groupCasZapnuti.Text = LanguageMethods.GetStringFromResource("GroupPanelText_CasZapnutí");
                 this.groupPanelProgramTopeni.Text = LanguageMethods.GetStringFromResource("GroupPanelText_Program");
 
-                //Tlaèítka
+                //Tlačítka
                 this.buttonDalsiDen.Text = LanguageMethods.GetStringFromResource("ButtonText_KopirovatProgramDoDalsihoDne");
                 this.buttonPredchoziDen.Text = LanguageMethods.GetStringFromResource("ButtonText_KopirovatProgramDoPredchozihoDne");
                 buttonDay1.Text = LanguageMethods.GetStringFromResource("TextZkratkaDne_Pondeli");
@@ -144,7 +144,7 @@ namespace HomeControl
                 buttonDay6.Text = LanguageMethods.GetStringFromResource("TextZkratkaDne_Sobota");
                 buttonDay7.Text = LanguageMethods.GetStringFromResource("TextZkratkaDne_Nedele");
 
-                //nápovìdy Tlaèítek
+                //nápovědy Tlačítek
                 GeneralToolTip gtt = new GeneralToolTip();
                 string strToolTipText = string.Empty;
                 
@@ -222,7 +222,7 @@ namespace HomeControl
                         // Rewritten so that the Step cell stays equal to the 1-based row number
                         // that UlozitProgram uses as an index.
                         gridRow.Cells[cmColNameStep].Value = (row + 1);
-                        // Nelze použít .Hour a .Minute, protože chci opravdu do tabulky dostat pouze hodiny a miuty mez 0 a 1435. TimeValue1 v tabulkì nenese informace o pøekroèení 60 minut u hodin
+                        // Nelze použít .Hour a .Minute, protože chci opravdu do tabulky dostat pouze hodiny a miuty mez 0 a 1435. TimeValue1 v tabulkě nenese informace o překročení 60 minut u hodin
                         gridRow.Cells[cmColNameTimeValue1].Value = dtTime.ToString("H:mm");
                         // Stored as text with one decimal, for example 21.5. UlozitProgram reads
                         // it back with Convert.ToDecimal in the same current culture.
@@ -264,7 +264,7 @@ namespace HomeControl
         }
 
         /// <summary>
-        /// Naète program zvoleného dne
+        /// Načte program zvoleného dne
         /// </summary>
         /// <param name="indexDne"></param>
         private void NacistProgram(byte indexDne)
@@ -300,7 +300,7 @@ namespace HomeControl
         }
 
         /// <summary>
-        /// naète graf zvoleného programu, tak, aby odpovídal obsahu gridu.
+        /// načte graf zvoleného programu, tak, aby odpovídal obsahu gridu.
         /// </summary>
         /// <param name="IndexDne"></param>
         private void NacistGraf(byte IndexDne)
@@ -340,7 +340,7 @@ namespace HomeControl
 
 
         /// <summary>
-        /// Aktualizuje graf poloh vùèi hodnotám v tabulce a hodnotám volièù
+        /// Aktualizuje graf poloh vůči hodnotám v tabulce a hodnotám voličů
         /// </summary>
         private void AktualizovatGraf()
         {
@@ -440,15 +440,15 @@ namespace HomeControl
                 gridPrimary.Rows.Add(newRow);
 
             }
-            // nastavení výšky øádku
+            // nastavení výšky řádku
             gridPrimary.MinRowHeight = 28;
         }
 
         /// <summary>
-        /// Kopíruje program do dalšího nebo pøedchozího dne od zvoleného dne.
+        /// Kopíruje program do dalšího nebo předchozího dne od zvoleného dne.
         /// </summary>
         /// <param name="indexDne"></param>
-        /// <param name="dalsiDen">True = další den, false = pøedchozí den</param>
+        /// <param name="dalsiDen">True = další den, false = předchozí den</param>
         private void UlozitDoJinehoDne(byte indexDne, bool dalsiDen)
         {
             try
@@ -504,8 +504,8 @@ namespace HomeControl
                     Zvuky.Pipnuti(true);
                     return;
                 }
-                // Obsah tabulky porovnat s programem a pøípadnì zmnìny uložit. 
-                // Na konci uložit celý program a nastavit aby se celý pøepsal do konektoru po pøipojení
+                // Obsah tabulky porovnat s programem a případně zmněny uložit. 
+                // Na konci uložit celý program a nastavit aby se celý přepsal do konektoru po připojení
                 byte step;
                 DateTime timeValue1;
                 decimal temperature;
@@ -600,7 +600,7 @@ namespace HomeControl
             }
         }
         /// <summary>
-        /// Pøepne den v programu
+        /// Přepne den v programu
         /// </summary>
         /// <param name="indexDne"></param>
         private void PrepnoutDen(byte indexDne)
@@ -612,7 +612,7 @@ namespace HomeControl
         }
 
         /// <summary>
-        /// Zajistí veškeré naètení a nastavení programù a ovladaèù
+        /// Zajistí veškeré načtení a nastavení programů a ovladačů
         /// </summary>
         /// <param name="indexDne"></param>
         private void NacteniZobrazeniProgramu(byte indexDne)
@@ -639,7 +639,7 @@ namespace HomeControl
         }
 
         /// <summary>
-        /// Pokud je program zmìnìn zeptá se uživatele, zda ho uložit
+        /// Pokud je program změněn zeptá se uživatele, zda ho uložit
         /// </summary>
         /// <returns>False when the changed times fail the check; the caller then stays on the day.</returns>
         private bool DotazNaUlozeniZmen()
@@ -850,7 +850,7 @@ namespace HomeControl
             }
             else if (System.Windows.Forms.Control.MouseButtons == MouseButtons.None)
             {
-                // pouze naètení tooltipu, bez zmìn hodnot
+                // pouze načtení tooltipu, bez změn hodnot
                 this.ToolTipPrepinaceCasu();
             }
         }
@@ -866,7 +866,7 @@ namespace HomeControl
             }
             else if (System.Windows.Forms.Control.MouseButtons == MouseButtons.None)
             {
-                // pouze naètení tooltipu, bez zmìn hodnot
+                // pouze načtení tooltipu, bez změn hodnot
                 this.ToolTipVoliceTeploty();
             }
         }
