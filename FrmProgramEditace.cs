@@ -27,12 +27,12 @@ namespace HomeControl
         private byte mIndexDne;
 
         /// <summary>
-        /// Print current program number
+        /// Index of the edited program in mPrograms: its number minus one
         /// </summary>
-        private readonly byte mCisloProgramu;
+        private readonly byte mIndexProgramu;
 
         /// <summary>
-        /// Indikuje zda program byl zmìnìn
+        /// Indikuje zda program byl změněn
         /// </summary>
         private bool mProgramZmenen;
 
@@ -106,7 +106,7 @@ namespace HomeControl
             labelItemStatus.Text = string.Empty;
             // The caller passes a 1-based program number. It is stored as a 0-based index into
             // mPrograms and shown with 1 added back. A value of 0 wraps to 255 in the byte cast.
-            mCisloProgramu = (byte)(CisloProgramu - 1);
+            mIndexProgramu = (byte)(CisloProgramu - 1);
             mIndexDne = IndexDne;
             // The headers carry no text, and the columns show icons from imageList1 instead.
             // InicializaceTabulky rebuilds the columns on each load anyway.
@@ -133,7 +133,7 @@ namespace HomeControl
                 this.groupCasZapnuti.Text = LanguageMethods.GetStringFromResource("GroupPanelText_CasZapnutí");
                 this.groupPanelProgramTopeni.Text = LanguageMethods.GetStringFromResource("GroupPanelText_Program");
 
-                //Tlaèítka
+                //Tlačítka
                 this.buttonDalsiDen.Text = LanguageMethods.GetStringFromResource("ButtonText_KopirovatProgramDoDalsihoDne");
                 this.buttonPredchoziDen.Text = LanguageMethods.GetStringFromResource("ButtonText_KopirovatProgramDoPredchozihoDne");
                 buttonDay1.Text = LanguageMethods.GetStringFromResource("TextZkratkaDne_Pondeli");
@@ -144,7 +144,7 @@ namespace HomeControl
                 buttonDay6.Text = LanguageMethods.GetStringFromResource("TextZkratkaDne_Sobota");
                 buttonDay7.Text = LanguageMethods.GetStringFromResource("TextZkratkaDne_Nedele");
 
-                //nápovìdy Tlaèítek
+                //nápovědy Tlačítek
                 GeneralToolTip gtt = new GeneralToolTip();
                 string strToolTipText = string.Empty;
                 
@@ -222,7 +222,7 @@ namespace HomeControl
                         // Rewritten so that the Step cell stays equal to the 1-based row number
                         // that UlozitProgram uses as an index.
                         gridRow.Cells[cmColNameStep].Value = (row + 1);
-                        // Nelze použít .Hour a .Minute, protože chci opravdu do tabulky dostat pouze hodiny a miuty mez 0 a 1435. TimeValue1 v tabulkì nenese informace o pøekroèení 60 minut u hodin
+                        // Nelze použít .Hour a .Minute, protože chci opravdu do tabulky dostat pouze hodiny a miuty mez 0 a 1435. TimeValue1 v tabulkě nenese informace o překročení 60 minut u hodin
                         gridRow.Cells[cmColNameTimeValue1].Value = dtTime.ToString("H:mm");
                         // Stored as text with one decimal, for example 21.5. UlozitProgram reads
                         // it back with Convert.ToDecimal in the same current culture.
@@ -264,14 +264,14 @@ namespace HomeControl
         }
 
         /// <summary>
-        /// Naète program zvoleného dne
+        /// Načte program zvoleného dne
         /// </summary>
         /// <param name="indexDne"></param>
         private void NacistProgram(byte indexDne)
         {
             try
             {
-                ProgramDay prgDay = HcData.CurrentData.mPrograms[(int)mCisloProgramu].Days[indexDne];
+                ProgramDay prgDay = HcData.CurrentData.mPrograms[mIndexProgramu].Days[indexDne];
                 this.VlozitDoTemporaryTable(prgDay);
 
 
@@ -300,7 +300,7 @@ namespace HomeControl
         }
 
         /// <summary>
-        /// naète graf zvoleného programu, tak, aby odpovídal obsahu gridu.
+        /// načte graf zvoleného programu, tak, aby odpovídal obsahu gridu.
         /// </summary>
         /// <param name="IndexDne"></param>
         private void NacistGraf(byte IndexDne)
@@ -311,7 +311,7 @@ namespace HomeControl
                 // Lets the axes rescale to the new day's values.
                 grafTopnehoProgramu.ResetAutoValues();
 
-                PRG prg = HcData.CurrentData.mPrograms[mCisloProgramu];
+                PRG prg = HcData.CurrentData.mPrograms[mIndexProgramu];
                 List<decimal> lstTemperatureValues = new List<decimal>();
                 List<DateTime> lstTimeValues = new List<DateTime>();
                 foreach (PRGSTEP step in prg.Days[IndexDne].Steps)
@@ -340,7 +340,7 @@ namespace HomeControl
 
 
         /// <summary>
-        /// Aktualizuje graf poloh vùèi hodnotám v tabulce a hodnotám volièù
+        /// Aktualizuje graf poloh vůči hodnotám v tabulce a hodnotám voličů
         /// </summary>
         private void AktualizovatGraf()
         {
@@ -426,7 +426,6 @@ namespace HomeControl
 
 
             string strTime = string.Empty;
-            string strPrgName = string.Empty;
             double dbValue = 0;
             int radek = 0;
 
@@ -441,15 +440,15 @@ namespace HomeControl
                 gridPrimary.Rows.Add(newRow);
 
             }
-            // nastavení výšky øádku
+            // nastavení výšky řádku
             gridPrimary.MinRowHeight = 28;
         }
 
         /// <summary>
-        /// Kopíruje program do dalšího nebo pøedchozího dne od zvoleného dne.
+        /// Kopíruje program do dalšího nebo předchozího dne od zvoleného dne.
         /// </summary>
         /// <param name="indexDne"></param>
-        /// <param name="dalsiDen">True = další den, false = pøedchozí den</param>
+        /// <param name="dalsiDen">True = další den, false = předchozí den</param>
         private void UlozitDoJinehoDne(byte indexDne, bool dalsiDen)
         {
             try
@@ -497,7 +496,7 @@ namespace HomeControl
             try
             {
 
-                HcData.CurrentData.mPrograms[mCisloProgramu].TemperatureProgram = true;
+                HcData.CurrentData.mPrograms[mIndexProgramu].TemperatureProgram = true;
                 // Rising times are checked here; a failure beeps and nothing is written.
                 this.KontrolaMaximalnichCasu();
                 if (labelItemStatus.Text != string.Empty)
@@ -505,8 +504,8 @@ namespace HomeControl
                     Zvuky.Pipnuti(true);
                     return;
                 }
-                // Obsah tabulky porovnat s programem a pøípadnì zmnìny uložit. 
-                // Na konci uložit celý program a nastavit aby se celý pøepsal do konektoru po pøipojení
+                // Obsah tabulky porovnat s programem a případně zmněny uložit. 
+                // Na konci uložit celý program a nastavit aby se celý přepsal do konektoru po připojení
                 byte step;
                 DateTime timeValue1;
                 decimal temperature;
@@ -525,18 +524,18 @@ namespace HomeControl
                     // AktualizovatZobrazeniHodnot, so step - 1 is the index into Steps. If there
                     // are more rows than Steps, this throws and the catch reports it, and the
                     // earlier rows stay written.
-                    HcData.CurrentData.mPrograms[mCisloProgramu].Days[indexDne].Steps[step - 1].TimeValue1 = timeValue1;
+                    HcData.CurrentData.mPrograms[mIndexProgramu].Days[indexDne].Steps[step - 1].TimeValue1 = timeValue1;
                     // TimeValue2 always receives the same time as TimeValue1.
-                    HcData.CurrentData.mPrograms[mCisloProgramu].Days[indexDne].Steps[step - 1].TimeValue2 = timeValue1;
-                    HcData.CurrentData.mPrograms[mCisloProgramu].Days[indexDne].Steps[step - 1].Temperature = temperature;
+                    HcData.CurrentData.mPrograms[mIndexProgramu].Days[indexDne].Steps[step - 1].TimeValue2 = timeValue1;
+                    HcData.CurrentData.mPrograms[mIndexProgramu].Days[indexDne].Steps[step - 1].Temperature = temperature;
 
 
                 }
-                ModulesMethods.SetTemperatureForAutomaticModetoAllModules((byte)(mCisloProgramu + 1));
+                ModulesMethods.SetTemperatureForAutomaticModetoAllModules((byte)(mIndexProgramu + 1));
 
                 // This is set last, after all rows and module temperatures are written, so the
                 // whole program is marked for sending to the master controller.
-                HcData.CurrentData.mPrograms[mCisloProgramu].SendToMaster = true;
+                HcData.CurrentData.mPrograms[mIndexProgramu].SendToMaster = true;
             }
             catch (Exception exc)
             {
@@ -547,7 +546,7 @@ namespace HomeControl
 
         private void IndikaceZvolenehoProgramu()
         {
-            this.Text = LanguageMethods.GetStringFromResource("Text_Program") + (mCisloProgramu + 1).ToString();
+            this.Text = LanguageMethods.GetStringFromResource("Text_Program") + (mIndexProgramu + 1).ToString();
             this.Refresh();
         }
 
@@ -601,7 +600,7 @@ namespace HomeControl
             }
         }
         /// <summary>
-        /// Pøepne den v programu
+        /// Přepne den v programu
         /// </summary>
         /// <param name="indexDne"></param>
         private void PrepnoutDen(byte indexDne)
@@ -613,7 +612,7 @@ namespace HomeControl
         }
 
         /// <summary>
-        /// Zajistí veškeré naètení a nastavení programù a ovladaèù
+        /// Zajistí veškeré načtení a nastavení programů a ovladačů
         /// </summary>
         /// <param name="indexDne"></param>
         private void NacteniZobrazeniProgramu(byte indexDne)
@@ -640,7 +639,7 @@ namespace HomeControl
         }
 
         /// <summary>
-        /// Pokud je program zmìnìn zeptá se uživatele, zda ho uložit
+        /// Pokud je program změněn zeptá se uživatele, zda ho uložit
         /// </summary>
         /// <returns>False when the changed times fail the check; the caller then stays on the day.</returns>
         private bool DotazNaUlozeniZmen()
@@ -851,7 +850,7 @@ namespace HomeControl
             }
             else if (System.Windows.Forms.Control.MouseButtons == MouseButtons.None)
             {
-                // pouze naètení tooltipu, bez zmìn hodnot
+                // pouze načtení tooltipu, bez změn hodnot
                 this.ToolTipPrepinaceCasu();
             }
         }
@@ -867,7 +866,7 @@ namespace HomeControl
             }
             else if (System.Windows.Forms.Control.MouseButtons == MouseButtons.None)
             {
-                // pouze naètení tooltipu, bez zmìn hodnot
+                // pouze načtení tooltipu, bez změn hodnot
                 this.ToolTipVoliceTeploty();
             }
         }
