@@ -29,16 +29,16 @@ namespace HomeControl.Communication
                 // different description is not found even if its COM port is listed.
                 if (myFtdiDevice.OpenByDescription(cmDeviceDescription) == FTDI.FT_STATUS.FT_OK)
                 {
-                    string frmCOMPortName;
-                    myFtdiDevice.GetCOMPort(out frmCOMPortName);
+                    string comPortName;
+                    myFtdiDevice.GetCOMPort(out comPortName);
                     // A search that found no serial port at all cleared the port object; it is
                     // made again, with the receive handler, now that the unit is back.
                     if (SerialComm.mSerialPort == null)
                     {
-                        SerialComm.mSerialPort = new SerialPort(frmCOMPortName, 9600, Parity.None, 8);
+                        SerialComm.mSerialPort = new SerialPort(comPortName, 9600, Parity.None, 8);
                         SerialComm.InicializujSerialPortEvent(SerialComm.mSerialPort);
                     }
-                    SerialComm.mSerialPort.PortName = frmCOMPortName;
+                    SerialComm.mSerialPort.PortName = comPortName;
                     ObecneVar.textProStatusBar = LanguageMethods.GetStringFromResource("TextProStatusBar_PripojteSeStiskemPripojit");
                     mSerialPortfound = true;
                 }

@@ -685,8 +685,8 @@ namespace HomeControl.Communication
                         CurrentData.mCjData.PK.WhatModuleActivatedOutput = string.Empty;
                     }
 
-                    bool[] tmpPoleBituText = Prevody.ByteNaPoleBitu(byteData[6], true);
-                    tmpAktivace = tmpPoleBituText[5];
+                    bool[] tmpPoleBituPKStav = Prevody.ByteNaPoleBitu(byteData[6], true);
+                    tmpAktivace = tmpPoleBituPKStav[5];
 
                     CurrentData.mCjData.PK.CommError = tmpPkKomunikace;
                     CurrentData.mCjData.PK.RelayState = tmpStavRele;
@@ -712,9 +712,9 @@ namespace HomeControl.Communication
                 bool tmpAktivace = false;
                 bool tmpTsKomunikace = false;
                 bool tmpStavRele = false;
-                bool[] tmpPoleBituHdTeplotyRele = Prevody.ByteNaPoleBitu(byteData[4], true);
-                tmpStavRele = tmpPoleBituHdTeplotyRele[0];
-                tmpTsKomunikace = tmpPoleBituHdTeplotyRele[7];
+                bool[] tmpPoleBituTsRele = Prevody.ByteNaPoleBitu(byteData[4], true);
+                tmpStavRele = tmpPoleBituTsRele[0];
+                tmpTsKomunikace = tmpPoleBituTsRele[7];
                 bool[] tmpPoleBituTsTeploty = Prevody.ByteNaPoleBitu(byteData[5], true);
                 byte tmpTsTepCele = Prevody.PoleBituNaByte(0, 6, tmpPoleBituTsTeploty);
                 bool[] tmpPoleBituTsTeplotyTem = Prevody.ByteNaPoleBitu(byteData[6], true);
@@ -1331,10 +1331,10 @@ namespace HomeControl.Communication
                     int tmpTimeIndex = tmpNrRecord * 2;
                     // Day d, step r: the time is at 3 + 12d + 2r and the temperature at the next
                     // byte. For example, day 2, step 3 uses bytes 33 and 34.
-                    int tmpPrgByteData =tmpStartPrgData + tmpTimeIndex;
+                    int tmpTimeIndexData =tmpStartPrgData + tmpTimeIndex;
                     int tmpTempIndexData = tmpStartPrgData + tmpTimeIndex + 1;
 
-                    byte tmpTimeByte = byteData[tmpPrgByteData];
+                    byte tmpTimeByte = byteData[tmpTimeIndexData];
                     CurrentData.mPrograms[tmpNrProgramu - 1].Days[tmpDay].Steps[tmpNrRecord].TimeValue1 = Prevody.ByteNaCas(tmpTimeByte);
                     CurrentData.mPrograms[tmpNrProgramu - 1].Days[tmpDay].Steps[tmpNrRecord].Temperature = Prevody.ByteNaTeplotu(byteData[tmpTempIndexData]);
                 }
@@ -1533,13 +1533,13 @@ namespace HomeControl.Communication
             else
                 tmpPoleBituRozsirenyMod[3] = true;
 
-            byte tmpResedni = Prevody.PoleBituNaByte(0, 7, tmpPoleBituRozsirenyMod);
+            byte tmpRozsirenyModPrikazu = Prevody.PoleBituNaByte(0, 7, tmpPoleBituRozsirenyMod);
 
             // The list index is converted back to the 1-based address expected by the unit.
             byte tmpAdrPrvku = (byte)(tmpPoradi + 1);
 
             UpdateStatusBarText($"{LanguageMethods.GetStringFromResource("TextProStatusBar_Posilam")} {TabulkyPrvku.HD} : {tmpAdrPrvku}");
-            byte[] tmpData = new byte[] { 2, 0, tmpAdrPrvku, tmpKodPrvku, tmpProgram, tmpResedni, tmpTeplota, 0, 0, 0, 0 };
+            byte[] tmpData = new byte[] { 2, 0, tmpAdrPrvku, tmpKodPrvku, tmpProgram, tmpRozsirenyModPrikazu, tmpTeplota, 0, 0, 0, 0 };
 
             PoslatData(tmpData, EnumCommDataName.SetHd);
 
@@ -1628,12 +1628,12 @@ namespace HomeControl.Communication
                     tmpTeplota = 0;
             }
 
-            byte tmpResedni = Prevody.PoleBituNaByte(0, 7, tmpPoleBituRozsirenyMod);
+            byte tmpRozsirenyModPrikazu = Prevody.PoleBituNaByte(0, 7, tmpPoleBituRozsirenyMod);
 
             byte tmpAdrPrvku = (byte)(tmpPoradi + 1);
 
             UpdateStatusBarText($"{LanguageMethods.GetStringFromResource("TextProStatusBar_Posilam")} {TabulkyPrvku.TS} : {tmpAdrPrvku}");
-            byte[] tmpData = new byte[] { 2, 0, tmpAdrPrvku, tmpKodPrvku, tmpProgram, tmpResedni, tmpTeplota, 0, 0, 0, 0 };
+            byte[] tmpData = new byte[] { 2, 0, tmpAdrPrvku, tmpKodPrvku, tmpProgram, tmpRozsirenyModPrikazu, tmpTeplota, 0, 0, 0, 0 };
 
             PoslatData(tmpData, EnumCommDataName.SetTs);
 

@@ -71,12 +71,12 @@ namespace HomeControl.Communication
         {
             try
             {
-                string[] NumberPorts = System.IO.Ports.SerialPort.GetPortNames();
-                System.IO.Ports.SerialPort[] ListSerialPort = new System.IO.Ports.SerialPort[NumberPorts.Length];
+                string[] PortNames = System.IO.Ports.SerialPort.GetPortNames();
+                System.IO.Ports.SerialPort[] ListSerialPort = new System.IO.Ports.SerialPort[PortNames.Length];
 
                 for (int i = 0; i < ListSerialPort.Length; i++)
                 {
-                    string PortName = NumberPorts[i];
+                    string PortName = PortNames[i];
                     ListSerialPort[i] = new System.IO.Ports.SerialPort(PortName, 9600, Parity.None, 8);
                 }
                 return ListSerialPort;
