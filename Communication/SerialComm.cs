@@ -911,12 +911,12 @@ namespace HomeControl.Communication
             bool[] tmpPoleBituMdOffIndependent = Prevody.ByteNaPoleBitu(byteData[5], true);
             decimal tmpTeplota = Convert.ToDecimal(Prevody.ByteNaTeplotu(byteData[6]));
             // Mode decoding: bit 0 or bit 1 means scheduled. A temperature of 0 turns scheduled
-            // into On and non-scheduled into Off. Otherwise the mode is Auto or Manual. send_SetHD
+            // into On and non-scheduled into Off. Otherwise the mode is Auto or Manual. Send_SetHD
             // and Send_SetTS encode these the opposite way.
             bool tmpMdAuto = tmpPoleBituMdOffIndependent[0] || tmpPoleBituMdOffIndependent[1];
             bool tmpMdIndependent = tmpPoleBituMdOffIndependent[5];
             bool tmpMdManual = tmpPoleBituMdOffIndependent[4];
-            // Bit 3 set means no priority. send_SetHD writes it inverted the same way.
+            // Bit 3 set means no priority. Send_SetHD writes it inverted the same way.
             bool tmpPriorita = !tmpPoleBituMdOffIndependent[3];
             ProvozniRezimy tmpMd = ProvozniRezimy.Auto;
             if (!tmpMdAuto)
@@ -1461,7 +1461,7 @@ namespace HomeControl.Communication
             SetupSerialPortSpeedToHigh();
         }
 
-        internal static void send_SetHD()
+        internal static void Send_SetHD()
         {
             byte tmpKodPrvku = ModulesMethods.KodPrvkuDleNazvuPrvku(TabulkyPrvku.HD);
             CommunicationTags.mCitacKomunikaceCj = (byte)(CommunicationTags.mCitacKomunikaceCj + 1);
@@ -1604,7 +1604,7 @@ namespace HomeControl.Communication
                         break;
                     case ProvozniRezimy.Auto:
                         // For a zone switch, Auto sets bit 0 and Troubleshooter sets bit 1. This
-                        // is the reverse of send_SetHD.
+                        // is the reverse of Send_SetHD.
                         tmpPoleBituRozsirenyMod[0] = true;
                         tmpPoleBituRozsirenyMod[1] = false;
                         tmpTep = CurrentData.mCjData.TS[tmpPoradi].SetTempAutomaticMode;
@@ -2484,7 +2484,7 @@ namespace HomeControl.Communication
             {
                 if (item.Properties.SendChangesToMaster == true)
                 {
-                    send_SetHD();
+                    Send_SetHD();
                     return true;
                 }
             }
