@@ -118,7 +118,7 @@ namespace HomeControl.Communication
                     // routed as the previous command.
                     CommunicationTags.LastCommDataName = CommDataName;
                     mSerialPort.Write(Pole11, 0, Pole11.Length);
-                    mSerialPort.NewLine = '\r'.ToString() + '\n'.ToString();
+                    mSerialPort.NewLine = "\r\n";
                 }
             }
         }
@@ -814,8 +814,7 @@ namespace HomeControl.Communication
 
             CurrentData.mCjData.PK.Enable = false;
             bool tmpHdConfigured = false, tmpTsConfigured = false, tmpPkConfigured = false;
-            var loopTo = byteData.Count - 1;
-            for (int i = 0; i <= loopTo; i++)
+            for (int i = 0; i < byteData.Count; i++)
             {
                 // Each '#' ends a group laid out as count, type letter, '#'. For example, 03 'H'
                 // '#' means three radiator valves. The check i > 1 keeps i-2 inside the list.
@@ -909,7 +908,7 @@ namespace HomeControl.Communication
             byte tmpProgram = byteData[4];
             string tmpNazevPrvku = string.Empty;
             bool[] tmpPoleBituMdOffIndependent = Prevody.ByteNaPoleBitu(byteData[5], true);
-            decimal tmpTeplota = Convert.ToDecimal(Prevody.ByteNaTeplotu(byteData[6]));
+            decimal tmpTeplota = Prevody.ByteNaTeplotu(byteData[6]);
             // Mode decoding: bit 0 or bit 1 means scheduled. A temperature of 0 turns scheduled
             // into On and non-scheduled into Off. Otherwise the mode is Auto or Manual. Send_SetHD
             // and Send_SetTS encode these the opposite way.
@@ -1464,7 +1463,7 @@ namespace HomeControl.Communication
         internal static void Send_SetHD()
         {
             byte tmpKodPrvku = ModulesMethods.KodPrvkuDleNazvuPrvku(TabulkyPrvku.HD);
-            CommunicationTags.mCitacKomunikaceCj = (byte)(CommunicationTags.mCitacKomunikaceCj + 1);
+            CommunicationTags.mCitacKomunikaceCj++;
 
             bool[] tmpPoleBituRozsirenyMod = new bool[8];
 
@@ -1551,7 +1550,7 @@ namespace HomeControl.Communication
         internal static void Send_SetPK()
         {
             byte tmpKodPrvku = ModulesMethods.KodPrvkuDleNazvuPrvku(TabulkyPrvku.PK);
-            CommunicationTags.mCitacKomunikaceCj = (byte)(CommunicationTags.mCitacKomunikaceCj + 1);
+            CommunicationTags.mCitacKomunikaceCj++;
 
             byte tmpProgram = 0;
             byte tmpAktTeplota = 0;
@@ -1572,7 +1571,7 @@ namespace HomeControl.Communication
         internal static void Send_SetTS()
         {
             byte tmpKodPrvku = 0x5A; //z
-            CommunicationTags.mCitacKomunikaceCj = (byte)(CommunicationTags.mCitacKomunikaceCj + 1);
+            CommunicationTags.mCitacKomunikaceCj++;
 
             bool[] tmpPoleBituRozsirenyMod = new bool[8];
 
@@ -2095,7 +2094,7 @@ namespace HomeControl.Communication
         {
             byte tmpKodPrvku = ModulesMethods.KodPrvkuDleNazvuPrvku(NazevPrvku);
             bool tmpAktivace = false;
-            CommunicationTags.mCitacKomunikaceCj = (byte)(CommunicationTags.mCitacKomunikaceCj + 1);
+            CommunicationTags.mCitacKomunikaceCj++;
 
             byte tmpPoradi = (byte)ModulesMethods.AddressTheFirstModuleToSendChangesToMaster(NazevPrvku, false);
 
@@ -2246,7 +2245,6 @@ namespace HomeControl.Communication
         internal static void Send_ZjistitKonstantu(Parametry NazevParametru)
         {
             byte[] tmpString = new byte[2];
-            string tmpNazev = String.Empty;
             EnumCommDataName tmpCmd = EnumCommDataName.GetParameterValue;
 
             switch (NazevParametru)
@@ -2281,7 +2279,7 @@ namespace HomeControl.Communication
                     break;
             }
 
-            UpdateStatusBarText(tmpNazev);
+            UpdateStatusBarText();
 
             // The two parameter letters are split around the inquiry code 6. For example, CK goes
             // out as 0x43 in byte 3 and 0x4b in byte 5. The reply carries them next to each other
