@@ -649,7 +649,7 @@ namespace HomeControl.Communication
                 // Either address 1 or the 'T' (0x54) module code is accepted as a boiler-receiver
                 // status. Byte 6 is read below, so the frame needs 7 bytes even though the check
                 // is for 6.
-                if (byteData.Count >= 6 && (byteData[2] == 1 || byteData[3] == 0x54))
+                if (byteData.Count >= 6 && (byteData[2] == 1 || byteData[3] == ModuleCodes.PK))
                 {
                     CurrentData.mCjData.PK.RequestStatusFromMaster = false;
                     bool tmpAktivace = false;
@@ -663,7 +663,7 @@ namespace HomeControl.Communication
                         // boiler receiver (type 1). Any other status means type 0. This runs only
                         // when no type change is waiting to be sent, so a pending user choice is
                         // not overwritten.
-                        if (byteData[2] == 0 && byteData[3] == 0x54 && byteData[4] == 0x80 && byteData[5] == 0 && byteData[6] == 0)
+                        if (byteData[2] == 0 && byteData[3] == ModuleCodes.PK && byteData[4] == 0x80 && byteData[5] == 0 && byteData[6] == 0)
                             tmpTypCjHard = 1;
                         else
                             tmpTypCjHard = 0;
@@ -1570,7 +1570,7 @@ namespace HomeControl.Communication
 
         internal static void Send_SetTS()
         {
-            byte tmpKodPrvku = 0x5A; //z
+            byte tmpKodPrvku = ModuleCodes.TS; //z
             CommunicationTags.mCitacKomunikaceCj++;
 
             bool[] tmpPoleBituRozsirenyMod = new bool[8];
