@@ -540,9 +540,7 @@ namespace HomeControl.Communication
                             // comparison.
                             if (ByteData[4] != 20)
                                 for (int i = 0; i < 5; i++)
-                                    if (CommunicationTags.mCekamOdpovedOdCj[i] == ByteData[i + 2])
-                                        ;
-                                    else
+                                    if (CommunicationTags.mCekamOdpovedOdCj[i] != ByteData[i + 2])
                                         return;
                             FILTR_PotvrzovaciZprava(ByteData);
                         }
