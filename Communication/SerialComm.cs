@@ -118,7 +118,7 @@ namespace HomeControl.Communication
                     // routed as the previous command.
                     CommunicationTags.LastCommDataName = CommDataName;
                     mSerialPort.Write(Pole11, 0, Pole11.Length);
-                    mSerialPort.NewLine = '\r'.ToString() + '\n'.ToString();
+                    mSerialPort.NewLine = "\r\n";
                 }
             }
         }
@@ -540,9 +540,7 @@ namespace HomeControl.Communication
                             // comparison.
                             if (ByteData[4] != 20)
                                 for (int i = 0; i < 5; i++)
-                                    if (CommunicationTags.mCekamOdpovedOdCj[i] == ByteData[i + 2])
-                                        ;
-                                    else
+                                    if (CommunicationTags.mCekamOdpovedOdCj[i] != ByteData[i + 2])
                                         return;
                             FILTR_PotvrzovaciZprava(ByteData);
                         }
@@ -649,7 +647,7 @@ namespace HomeControl.Communication
                 // Either address 1 or the 'T' (0x54) module code is accepted as a boiler-receiver
                 // status. Byte 6 is read below, so the frame needs 7 bytes even though the check
                 // is for 6.
-                if (byteData.Count >= 6 && (byteData[2] == 1 || byteData[3] == 0x54))
+                if (byteData.Count >= 6 && (byteData[2] == 1 || byteData[3] == ModuleCodes.PK))
                 {
                     CurrentData.mCjData.PK.RequestStatusFromMaster = false;
                     bool tmpAktivace = false;
@@ -663,7 +661,7 @@ namespace HomeControl.Communication
                         // boiler receiver (type 1). Any other status means type 0. This runs only
                         // when no type change is waiting to be sent, so a pending user choice is
                         // not overwritten.
-                        if (byteData[2] == 0 && byteData[3] == 0x54 && byteData[4] == 0x80 && byteData[5] == 0 && byteData[6] == 0)
+                        if (byteData[2] == 0 && byteData[3] == ModuleCodes.PK && byteData[4] == 0x80 && byteData[5] == 0 && byteData[6] == 0)
                             tmpTypCjHard = 1;
                         else
                             tmpTypCjHard = 0;
@@ -685,8 +683,8 @@ namespace HomeControl.Communication
                         CurrentData.mCjData.PK.WhatModuleActivatedOutput = string.Empty;
                     }
 
-                    bool[] tmpPoleBituText = Prevody.ByteNaPoleBitu(byteData[6], true);
-                    tmpAktivace = tmpPoleBituText[5];
+                    bool[] tmpPoleBituPKStav = Prevody.ByteNaPoleBitu(byteData[6], true);
+                    tmpAktivace = tmpPoleBituPKStav[5];
 
                     CurrentData.mCjData.PK.CommError = tmpPkKomunikace;
                     CurrentData.mCjData.PK.RelayState = tmpStavRele;
@@ -712,9 +710,9 @@ namespace HomeControl.Communication
                 bool tmpAktivace = false;
                 bool tmpTsKomunikace = false;
                 bool tmpStavRele = false;
-                bool[] tmpPoleBituHdTeplotyRele = Prevody.ByteNaPoleBitu(byteData[4], true);
-                tmpStavRele = tmpPoleBituHdTeplotyRele[0];
-                tmpTsKomunikace = tmpPoleBituHdTeplotyRele[7];
+                bool[] tmpPoleBituTsRele = Prevody.ByteNaPoleBitu(byteData[4], true);
+                tmpStavRele = tmpPoleBituTsRele[0];
+                tmpTsKomunikace = tmpPoleBituTsRele[7];
                 bool[] tmpPoleBituTsTeploty = Prevody.ByteNaPoleBitu(byteData[5], true);
                 byte tmpTsTepCele = Prevody.PoleBituNaByte(0, 6, tmpPoleBituTsTeploty);
                 bool[] tmpPoleBituTsTeplotyTem = Prevody.ByteNaPoleBitu(byteData[6], true);
@@ -814,8 +812,7 @@ namespace HomeControl.Communication
 
             CurrentData.mCjData.PK.Enable = false;
             bool tmpHdConfigured = false, tmpTsConfigured = false, tmpPkConfigured = false;
-            var loopTo = byteData.Count - 1;
-            for (int i = 0; i <= loopTo; i++)
+            for (int i = 0; i < byteData.Count; i++)
             {
                 // Each '#' ends a group laid out as count, type letter, '#'. For example, 03 'H'
                 // '#' means three radiator valves. The check i > 1 keeps i-2 inside the list.
@@ -909,14 +906,14 @@ namespace HomeControl.Communication
             byte tmpProgram = byteData[4];
             string tmpNazevPrvku = string.Empty;
             bool[] tmpPoleBituMdOffIndependent = Prevody.ByteNaPoleBitu(byteData[5], true);
-            decimal tmpTeplota = Convert.ToDecimal(Prevody.ByteNaTeplotu(byteData[6]));
+            decimal tmpTeplota = Prevody.ByteNaTeplotu(byteData[6]);
             // Mode decoding: bit 0 or bit 1 means scheduled. A temperature of 0 turns scheduled
-            // into On and non-scheduled into Off. Otherwise the mode is Auto or Manual. send_SetHD
+            // into On and non-scheduled into Off. Otherwise the mode is Auto or Manual. Send_SetHD
             // and Send_SetTS encode these the opposite way.
             bool tmpMdAuto = tmpPoleBituMdOffIndependent[0] || tmpPoleBituMdOffIndependent[1];
             bool tmpMdIndependent = tmpPoleBituMdOffIndependent[5];
             bool tmpMdManual = tmpPoleBituMdOffIndependent[4];
-            // Bit 3 set means no priority. send_SetHD writes it inverted the same way.
+            // Bit 3 set means no priority. Send_SetHD writes it inverted the same way.
             bool tmpPriorita = !tmpPoleBituMdOffIndependent[3];
             ProvozniRezimy tmpMd = ProvozniRezimy.Auto;
             if (!tmpMdAuto)
@@ -1331,10 +1328,10 @@ namespace HomeControl.Communication
                     int tmpTimeIndex = tmpNrRecord * 2;
                     // Day d, step r: the time is at 3 + 12d + 2r and the temperature at the next
                     // byte. For example, day 2, step 3 uses bytes 33 and 34.
-                    int tmpPrgByteData =tmpStartPrgData + tmpTimeIndex;
+                    int tmpTimeIndexData =tmpStartPrgData + tmpTimeIndex;
                     int tmpTempIndexData = tmpStartPrgData + tmpTimeIndex + 1;
 
-                    byte tmpTimeByte = byteData[tmpPrgByteData];
+                    byte tmpTimeByte = byteData[tmpTimeIndexData];
                     CurrentData.mPrograms[tmpNrProgramu - 1].Days[tmpDay].Steps[tmpNrRecord].TimeValue1 = Prevody.ByteNaCas(tmpTimeByte);
                     CurrentData.mPrograms[tmpNrProgramu - 1].Days[tmpDay].Steps[tmpNrRecord].Temperature = Prevody.ByteNaTeplotu(byteData[tmpTempIndexData]);
                 }
@@ -1461,10 +1458,10 @@ namespace HomeControl.Communication
             SetupSerialPortSpeedToHigh();
         }
 
-        internal static void send_SetHD()
+        internal static void Send_SetHD()
         {
             byte tmpKodPrvku = ModulesMethods.KodPrvkuDleNazvuPrvku(TabulkyPrvku.HD);
-            CommunicationTags.mCitacKomunikaceCj = (byte)(CommunicationTags.mCitacKomunikaceCj + 1);
+            CommunicationTags.mCitacKomunikaceCj++;
 
             bool[] tmpPoleBituRozsirenyMod = new bool[8];
 
@@ -1533,13 +1530,13 @@ namespace HomeControl.Communication
             else
                 tmpPoleBituRozsirenyMod[3] = true;
 
-            byte tmpResedni = Prevody.PoleBituNaByte(0, 7, tmpPoleBituRozsirenyMod);
+            byte tmpRozsirenyModPrikazu = Prevody.PoleBituNaByte(0, 7, tmpPoleBituRozsirenyMod);
 
             // The list index is converted back to the 1-based address expected by the unit.
             byte tmpAdrPrvku = (byte)(tmpPoradi + 1);
 
             UpdateStatusBarText($"{LanguageMethods.GetStringFromResource("TextProStatusBar_Posilam")} {TabulkyPrvku.HD} : {tmpAdrPrvku}");
-            byte[] tmpData = new byte[] { 2, 0, tmpAdrPrvku, tmpKodPrvku, tmpProgram, tmpResedni, tmpTeplota, 0, 0, 0, 0 };
+            byte[] tmpData = new byte[] { 2, 0, tmpAdrPrvku, tmpKodPrvku, tmpProgram, tmpRozsirenyModPrikazu, tmpTeplota, 0, 0, 0, 0 };
 
             PoslatData(tmpData, EnumCommDataName.SetHd);
 
@@ -1551,7 +1548,7 @@ namespace HomeControl.Communication
         internal static void Send_SetPK()
         {
             byte tmpKodPrvku = ModulesMethods.KodPrvkuDleNazvuPrvku(TabulkyPrvku.PK);
-            CommunicationTags.mCitacKomunikaceCj = (byte)(CommunicationTags.mCitacKomunikaceCj + 1);
+            CommunicationTags.mCitacKomunikaceCj++;
 
             byte tmpProgram = 0;
             byte tmpAktTeplota = 0;
@@ -1571,8 +1568,8 @@ namespace HomeControl.Communication
 
         internal static void Send_SetTS()
         {
-            byte tmpKodPrvku = 0x5A; //z
-            CommunicationTags.mCitacKomunikaceCj = (byte)(CommunicationTags.mCitacKomunikaceCj + 1);
+            byte tmpKodPrvku = ModuleCodes.TS; //z
+            CommunicationTags.mCitacKomunikaceCj++;
 
             bool[] tmpPoleBituRozsirenyMod = new bool[8];
 
@@ -1604,7 +1601,7 @@ namespace HomeControl.Communication
                         break;
                     case ProvozniRezimy.Auto:
                         // For a zone switch, Auto sets bit 0 and Troubleshooter sets bit 1. This
-                        // is the reverse of send_SetHD.
+                        // is the reverse of Send_SetHD.
                         tmpPoleBituRozsirenyMod[0] = true;
                         tmpPoleBituRozsirenyMod[1] = false;
                         tmpTep = CurrentData.mCjData.TS[tmpPoradi].SetTempAutomaticMode;
@@ -1628,12 +1625,12 @@ namespace HomeControl.Communication
                     tmpTeplota = 0;
             }
 
-            byte tmpResedni = Prevody.PoleBituNaByte(0, 7, tmpPoleBituRozsirenyMod);
+            byte tmpRozsirenyModPrikazu = Prevody.PoleBituNaByte(0, 7, tmpPoleBituRozsirenyMod);
 
             byte tmpAdrPrvku = (byte)(tmpPoradi + 1);
 
             UpdateStatusBarText($"{LanguageMethods.GetStringFromResource("TextProStatusBar_Posilam")} {TabulkyPrvku.TS} : {tmpAdrPrvku}");
-            byte[] tmpData = new byte[] { 2, 0, tmpAdrPrvku, tmpKodPrvku, tmpProgram, tmpResedni, tmpTeplota, 0, 0, 0, 0 };
+            byte[] tmpData = new byte[] { 2, 0, tmpAdrPrvku, tmpKodPrvku, tmpProgram, tmpRozsirenyModPrikazu, tmpTeplota, 0, 0, 0, 0 };
 
             PoslatData(tmpData, EnumCommDataName.SetTs);
 
@@ -2095,7 +2092,7 @@ namespace HomeControl.Communication
         {
             byte tmpKodPrvku = ModulesMethods.KodPrvkuDleNazvuPrvku(NazevPrvku);
             bool tmpAktivace = false;
-            CommunicationTags.mCitacKomunikaceCj = (byte)(CommunicationTags.mCitacKomunikaceCj + 1);
+            CommunicationTags.mCitacKomunikaceCj++;
 
             byte tmpPoradi = (byte)ModulesMethods.AddressTheFirstModuleToSendChangesToMaster(NazevPrvku, false);
 
@@ -2246,7 +2243,6 @@ namespace HomeControl.Communication
         internal static void Send_ZjistitKonstantu(Parametry NazevParametru)
         {
             byte[] tmpString = new byte[2];
-            string tmpNazev = String.Empty;
             EnumCommDataName tmpCmd = EnumCommDataName.GetParameterValue;
 
             switch (NazevParametru)
@@ -2281,7 +2277,7 @@ namespace HomeControl.Communication
                     break;
             }
 
-            UpdateStatusBarText(tmpNazev);
+            UpdateStatusBarText();
 
             // The two parameter letters are split around the inquiry code 6. For example, CK goes
             // out as 0x43 in byte 3 and 0x4b in byte 5. The reply carries them next to each other
@@ -2484,7 +2480,7 @@ namespace HomeControl.Communication
             {
                 if (item.Properties.SendChangesToMaster == true)
                 {
-                    send_SetHD();
+                    Send_SetHD();
                     return true;
                 }
             }
