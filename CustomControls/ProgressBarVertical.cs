@@ -115,7 +115,7 @@ namespace HomeControl.CustomControls
             this.progressBarHodnot.Orientation = DevComponents.DotNetBar.eOrientation.Vertical;
             this.progressBarHodnot.Size = new System.Drawing.Size(44, 112);
             this.progressBarHodnot.Style = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
-            this.progressBarHodnot.TabIndex = 0x58;
+            this.progressBarHodnot.TabIndex = 88;
             this.progressBarHodnot.TabStop = false;
             this.progressBarHodnot.Text = "1";
             this.progressBarHodnot.Value = 1;
@@ -139,7 +139,7 @@ namespace HomeControl.CustomControls
             this.buttonPlus.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor();
             this.buttonPlus.Size = new System.Drawing.Size(44, 44);
             this.buttonPlus.Style = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
-            this.buttonPlus.TabIndex = 0x57;
+            this.buttonPlus.TabIndex = 87;
             this.buttonPlus.TabStop = false;
             this.buttonPlus.Click += new System.EventHandler(this.buttonPlus_Click);
             this.buttonPlus.Resize += new System.EventHandler(this.buttonPlus_Resize);
@@ -155,14 +155,14 @@ namespace HomeControl.CustomControls
             this.buttonMinus.FocusCuesEnabled = false;
             this.buttonMinus.Image = global::HomeControl.CustomControls.Properties.Resources.SipkaDolu_1;
             this.buttonMinus.ImageFixedSize = new System.Drawing.Size(30, 30);
-            this.buttonMinus.Location = new System.Drawing.Point(0, 0x9c);
-            this.buttonMinus.MaximumSize = new System.Drawing.Size(78, 0x2c);
+            this.buttonMinus.Location = new System.Drawing.Point(0, 156);
+            this.buttonMinus.MaximumSize = new System.Drawing.Size(78, 44);
             this.buttonMinus.Name = "buttonMinus";
             this.buttonMinus.Padding = new System.Windows.Forms.Padding(0, 0, 2, 0);
             this.buttonMinus.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor();
             this.buttonMinus.Size = new System.Drawing.Size(44, 44);
             this.buttonMinus.Style = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
-            this.buttonMinus.TabIndex = 0x56;
+            this.buttonMinus.TabIndex = 86;
             this.buttonMinus.TabStop = false;
             this.buttonMinus.Click += new System.EventHandler(this.buttonMinus_Click);
             this.buttonMinus.Resize += new System.EventHandler(this.buttonMinus_Resize);
