@@ -185,9 +185,8 @@ namespace HomeControl.CustomControls
 
         #region UpdateProgressBarValue
 
-        public static int UpdateProgressBarValue(ProgressBarX InputProgressBar, bool plus, int OffsetZmeny)
+        public static int UpdateProgressBarValue(ProgressBarX ProgressBar, bool plus, int OffsetZmeny)
         {
-            ProgressBarX ProgressBar = InputProgressBar;
             try
             {
                 if (plus)
@@ -234,9 +233,7 @@ namespace HomeControl.CustomControls
         /// </summary>
         public static int UpdateProgressBarValue(ProgressBarX InputProgressBar, MouseEventArgs e)
         {
-            ProgressBarX thisProgressBar = InputProgressBar;
-
-            int rVal = thisProgressBar.Value; //vychozi hodnota
+            int rVal = InputProgressBar.Value; //vychozi hodnota
 
             try
             {
@@ -245,19 +242,19 @@ namespace HomeControl.CustomControls
                 if (e.Button != MouseButtons.Left) return rVal;
 
                 //provedu prepocet hodnot
-                int RozsahProbarHodnot = thisProgressBar.Maximum - thisProgressBar.Minimum;
-                if (thisProgressBar.Orientation == eOrientation.Horizontal)
+                int RozsahProbarHodnot = InputProgressBar.Maximum - InputProgressBar.Minimum;
+                if (InputProgressBar.Orientation == eOrientation.Horizontal)
                 {
                     //podle aktualni polohy mysi vrati hodnotu
-                    rVal = (e.X * RozsahProbarHodnot) / thisProgressBar.Width;
-                    rVal = rVal + thisProgressBar.Minimum;
+                    rVal = (e.X * RozsahProbarHodnot) / InputProgressBar.Width;
+                    rVal = rVal + InputProgressBar.Minimum;
                 }
                 else
                 {
                     //podle toho kde se nachazim na ose y
-                    int zbyva = thisProgressBar.Height - e.Y;
-                    rVal = ((zbyva * RozsahProbarHodnot) / thisProgressBar.Height);
-                    rVal = rVal + thisProgressBar.Minimum;
+                    int zbyva = InputProgressBar.Height - e.Y;
+                    rVal = ((zbyva * RozsahProbarHodnot) / InputProgressBar.Height);
+                    rVal = rVal + InputProgressBar.Minimum;
                 }
                 return rVal;
             }

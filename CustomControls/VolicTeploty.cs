@@ -74,11 +74,7 @@ namespace HomeControl.CustomControls
         {
             get
             {
-                decimal MinTeplota;
-
-                MinTeplota = knobSetTemp.MinValue;
-
-                return MinTeplota;
+                return knobSetTemp.MinValue;
             }
             set
             {
@@ -97,11 +93,7 @@ namespace HomeControl.CustomControls
         {
             get
             {
-                decimal MaxTeplota;
-
-                MaxTeplota = knobSetTemp.MaxValue;
-
-                return MaxTeplota;
+                return knobSetTemp.MaxValue;
             }
             set
             {
@@ -275,8 +267,7 @@ namespace HomeControl.CustomControls
         /// <returns>Returns: Zobrazovaná teplota</returns>
         decimal KorekceTeploty(decimal VstupniHodnota)
         {
-            decimal Teplota = (Math.Round(VstupniHodnota * 2m)) / 2m;
-            return Teplota;
+            return (Math.Round(VstupniHodnota * 2m)) / 2m;
         }
 
         /// <summary>
