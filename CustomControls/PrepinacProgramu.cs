@@ -41,7 +41,7 @@ namespace HomeControl.CustomControls
             {
                 if (value >= this.progressBarProgram.Minimum && value <= this.progressBarProgram.Maximum)
                 {
-                    this.progressBarProgram.Value = (int)value;
+                    this.progressBarProgram.Value = value;
                 }
                 else if (value < this.progressBarProgram.Minimum)
                 {

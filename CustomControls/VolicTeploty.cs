@@ -121,7 +121,7 @@ namespace HomeControl.CustomControls
         {
             get
             {
-                return Math.Abs((decimal)progressBarTeplota.Value / 10m);
+                return Math.Abs(progressBarTeplota.Value / 10m);
             }
         }
 
@@ -134,7 +134,7 @@ namespace HomeControl.CustomControls
             {
                 // Converts the tenths under the cursor to a temperature rounded to half a degree:
                 // 217 → 21.7 → 43.4 → 43 → 21.5.
-                decimal zobrazenaTeplota = Math.Abs((decimal)HodnotaDlePolohyMysi / 10m);
+                decimal zobrazenaTeplota = Math.Abs(HodnotaDlePolohyMysi / 10m);
                 return KorekceTeploty(zobrazenaTeplota);
             }
         }
