@@ -74,11 +74,7 @@ namespace HomeControl.CustomControls
         {
             get
             {
-                decimal MinTeplota;
-
-                MinTeplota = knobSetTemp.MinValue;
-
-                return MinTeplota;
+                return knobSetTemp.MinValue;
             }
             set
             {
@@ -97,11 +93,7 @@ namespace HomeControl.CustomControls
         {
             get
             {
-                decimal MaxTeplota;
-
-                MaxTeplota = knobSetTemp.MaxValue;
-
-                return MaxTeplota;
+                return knobSetTemp.MaxValue;
             }
             set
             {
@@ -129,7 +121,7 @@ namespace HomeControl.CustomControls
         {
             get
             {
-                return Math.Abs((decimal)progressBarTeplota.Value / 10m);
+                return Math.Abs(progressBarTeplota.Value / 10m);
             }
         }
 
@@ -142,7 +134,7 @@ namespace HomeControl.CustomControls
             {
                 // Converts the tenths under the cursor to a temperature rounded to half a degree:
                 // 217 → 21.7 → 43.4 → 43 → 21.5.
-                decimal zobrazenaTeplota = Math.Abs((decimal)HodnotaDlePolohyMysi / 10m);
+                decimal zobrazenaTeplota = Math.Abs(HodnotaDlePolohyMysi / 10m);
                 return KorekceTeploty(zobrazenaTeplota);
             }
         }
@@ -275,8 +267,7 @@ namespace HomeControl.CustomControls
         /// <returns>Returns: Zobrazovaná teplota</returns>
         decimal KorekceTeploty(decimal VstupniHodnota)
         {
-            decimal Teplota = (Math.Round(VstupniHodnota * 2m)) / 2m;
-            return Teplota;
+            return (Math.Round(VstupniHodnota * 2m)) / 2m;
         }
 
         /// <summary>
