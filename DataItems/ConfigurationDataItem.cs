@@ -54,10 +54,8 @@ namespace HomeControl.DataItems
 			VacationTemperature = 14;
 			// Converting MinValue to UTC keeps MinValue for zones ahead of UTC and shifts it for
 			// zones behind, so the stored value depends on the machine's zone.
-			var Base = DateTime.MinValue;
-            RevisionDate = Base.ToUniversalTime();
-			Base = DateTime.MinValue;
-            VacationEnd = Base.ToUniversalTime();
+            RevisionDate = DateTime.MinValue.ToUniversalTime();
+            VacationEnd = DateTime.MinValue.ToUniversalTime();
 		}
 
 		public static event EventHandler UpdateStatus;
