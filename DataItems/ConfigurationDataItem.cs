@@ -313,17 +313,17 @@ namespace HomeControl.DataItems
 		{
 			get
 			{
-				var CjNetType = ControlUnitTypeEnum.Undefined;
+				var Result = ControlUnitTypeEnum.Undefined;
 				switch((ControlUnitTypeEnum)TypCj)
 				{
 					case ControlUnitTypeEnum.Electric:
-						CjNetType = ControlUnitTypeEnum.Electric;
+						Result = ControlUnitTypeEnum.Electric;
 						break;
 					case ControlUnitTypeEnum.Biomass:
-						CjNetType = ControlUnitTypeEnum.Biomass;
+						Result = ControlUnitTypeEnum.Biomass;
 						break;
 				}
-				return CjNetType;
+				return Result;
 			}
 		}
 
