@@ -15,16 +15,16 @@ namespace HomeControl.DataItems.IoT
             {
                 // Splits on the literal four-character text backslash r backslash n, not on a real
                 // CR LF.
-                var InsideData = StringData.Split(new string[] { "\\r\\n" }, StringSplitOptions.None);
+                var segments = StringData.Split(new string[] { "\\r\\n" }, StringSplitOptions.None);
                 // A reply with no separator gives only a name-less item with no fields.
-                if (InsideData.Length > 1)
+                if (segments.Length > 1)
                 {
-                    csvDataItem.Name = InsideData[0];
-                    for (int i = 1; i < InsideData.Length; i++)
+                    csvDataItem.Name = segments[0];
+                    for (int i = 1; i < segments.Length; i++)
                     {
                         // Only the first '=' separates key from value; text after a second '=' is
                         // dropped, so "a=b=c" gives value "b".
-                        var itemData = InsideData[i].Split('=');
+                        var itemData = segments[i].Split('=');
                         // Segments without '=' are skipped without notice.
                         if (itemData.Length > 1)
                         {
