@@ -630,7 +630,7 @@ namespace HomeControl.DataItems
         {
             Typ_CJ = Type;
 
-            if (Type == 0)
+            if (Type == Enumerace.ProvozniTypy.Nadrazeno)
             {
                 PK.Enable = true;
             }
