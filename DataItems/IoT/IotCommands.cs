@@ -8,7 +8,7 @@ namespace HomeControl.DataItems.IoT
     {        
         public string SendDeviceInfo { get; } = "senddeviceinfo";
         public string SendCurrentValues { get; } = "sendcurrentvalues";
-        public string reboot { get; } = "reboot";
+        public string Reboot { get; } = "reboot";
         public string Ts { get; } = "ts";
         public string Time { get; } = "time";
         public string SendParameters { get; } = "sendparameters";
