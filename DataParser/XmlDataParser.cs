@@ -63,9 +63,7 @@ namespace HomeControl.DataParser
             {
                 Cj = new ConfigurationDataItem();
 
-                var LoadFile = FilePath;
-
-                if (!FileExist(LoadFile)) return Cj;
+                if (!FileExist(FilePath)) return Cj;
 
                 // Address 0: (Heizkörper, Zeitschaltuhr), Cj-Verbundene Gerät;  Address 1: Program Nr, Address 2: Day Nr; Address 3: Step Nr
                 var mTempElementName = string.Empty;
@@ -75,7 +73,7 @@ namespace HomeControl.DataParser
                 var mAddressArray = new byte[4];
                 var bReaderMoved = false;
 
-                using (var rdr = XmlReader.Create(LoadFile))
+                using (var rdr = XmlReader.Create(FilePath))
                 {
                     while (bReaderMoved || rdr.Read())
                     {
