@@ -66,7 +66,7 @@ namespace HomeControl.DataParser
                 if (!FileExist(FilePath)) return Cj;
 
                 // Address 0: (Heizkörper, Zeitschaltuhr), Cj-Verbundene Gerät;  Address 1: Program Nr, Address 2: Day Nr; Address 3: Step Nr
-                var mTempElementName = string.Empty;
+                var DeviceType = string.Empty;
                 // The slots keep their values from one element to the next. A new ADDRESSn,
                 // PROGRAMn, DAYn or STEPn changes only its own slot, and a container element
                 // resets only the slot it owns.
@@ -88,7 +88,7 @@ namespace HomeControl.DataParser
                         var bIsDevices = IsDeviceKnow(ref mAddressArray, ElementName);
 
                         if (bIsDevices)
-                            mTempElementName = ElementName;
+                            DeviceType = ElementName;
 
                         if (ElementName == cmNodeHomeControl)
                             continue;
@@ -111,7 +111,7 @@ namespace HomeControl.DataParser
                         if (Value == string.Empty)
                             continue;
 
-                        ReadElement(mTempElementName, mAddressArray, ElementName, Value, ref Cj);
+                        ReadElement(DeviceType, mAddressArray, ElementName, Value, ref Cj);
                     }
                 }
             }
