@@ -136,45 +136,45 @@ namespace HomeControl.DataParser
 
             try
             {
-                var mElementName = string.Empty;
-                byte Counter = 0;
+                var Keyword = string.Empty;
+                byte Slot = 0;
 
                 if (ElementName.IndexOf(cmNodeAddress, StringComparison.Ordinal) != -1)
                 {
-                    mElementName = cmNodeAddress;
-                    Counter = 0;
+                    Keyword = cmNodeAddress;
+                    Slot = 0;
                     bResult = true;
                 }
                 else if (ElementName.IndexOf(cmNodeProgramnr, StringComparison.Ordinal) != -1)
                 {
-                    mElementName = cmNodeProgramnr;
-                    if (ElementName.Substring(mElementName.Length).Length > 0)
+                    Keyword = cmNodeProgramnr;
+                    if (ElementName.Substring(Keyword.Length).Length > 0)
                     {
-                        Counter = 1;
+                        Slot = 1;
                         bResult = true;
                     }
                 }
                 else if (ElementName.IndexOf(cmNodeProgram, StringComparison.Ordinal) != -1)
                 {
-                    mElementName = cmNodeProgram;
-                    Counter = 1;
+                    Keyword = cmNodeProgram;
+                    Slot = 1;
                     bResult = true;
                 }
                 else if (ElementName.IndexOf(cmNodeDay, StringComparison.Ordinal) != -1)
                 {
-                    mElementName = cmNodeDay;
-                    Counter = 2;
+                    Keyword = cmNodeDay;
+                    Slot = 2;
                     bResult = true;
                 }
                 else if (ElementName.IndexOf(cmNodeStep, StringComparison.Ordinal) != -1)
                 {
-                    mElementName = cmNodeStep;
-                    Counter = 3;
+                    Keyword = cmNodeStep;
+                    Slot = 3;
                     bResult = true;
                 }
 
                 if (bResult)
-                    byte.TryParse(ElementName.Substring(mElementName.Length), out AddressAray[Counter]);
+                    byte.TryParse(ElementName.Substring(Keyword.Length), out AddressAray[Slot]);
             }
             catch
             {
