@@ -63,19 +63,17 @@ namespace HomeControl.DataParser
             {
                 Cj = new ConfigurationDataItem();
 
-                var LoadFile = FilePath;
-
-                if (!FileExist(LoadFile)) return Cj;
+                if (!FileExist(FilePath)) return Cj;
 
                 // Address 0: (Heizkörper, Zeitschaltuhr), Cj-Verbundene Gerät;  Address 1: Program Nr, Address 2: Day Nr; Address 3: Step Nr
-                var mTempElementName = string.Empty;
+                var DeviceType = string.Empty;
                 // The slots keep their values from one element to the next. A new ADDRESSn,
                 // PROGRAMn, DAYn or STEPn changes only its own slot, and a container element
                 // resets only the slot it owns.
                 var mAddressArray = new byte[4];
                 var bReaderMoved = false;
 
-                using (var rdr = XmlReader.Create(LoadFile))
+                using (var rdr = XmlReader.Create(FilePath))
                 {
                     while (bReaderMoved || rdr.Read())
                     {
@@ -90,7 +88,7 @@ namespace HomeControl.DataParser
                         var bIsDevices = IsDeviceKnow(ref mAddressArray, ElementName);
 
                         if (bIsDevices)
-                            mTempElementName = ElementName;
+                            DeviceType = ElementName;
 
                         if (ElementName == cmNodeHomeControl)
                             continue;
@@ -113,7 +111,7 @@ namespace HomeControl.DataParser
                         if (Value == string.Empty)
                             continue;
 
-                        ReadElement(mTempElementName, mAddressArray, ElementName, Value, ref Cj);
+                        ReadElement(DeviceType, mAddressArray, ElementName, Value, ref Cj);
                     }
                 }
             }
@@ -138,45 +136,45 @@ namespace HomeControl.DataParser
 
             try
             {
-                var mElementName = string.Empty;
-                byte Counter = 0;
+                var Keyword = string.Empty;
+                byte Slot = 0;
 
                 if (ElementName.IndexOf(cmNodeAddress, StringComparison.Ordinal) != -1)
                 {
-                    mElementName = cmNodeAddress;
-                    Counter = 0;
+                    Keyword = cmNodeAddress;
+                    Slot = 0;
                     bResult = true;
                 }
                 else if (ElementName.IndexOf(cmNodeProgramnr, StringComparison.Ordinal) != -1)
                 {
-                    mElementName = cmNodeProgramnr;
-                    if (ElementName.Substring(mElementName.Length).Length > 0)
+                    Keyword = cmNodeProgramnr;
+                    if (ElementName.Substring(Keyword.Length).Length > 0)
                     {
-                        Counter = 1;
+                        Slot = 1;
                         bResult = true;
                     }
                 }
                 else if (ElementName.IndexOf(cmNodeProgram, StringComparison.Ordinal) != -1)
                 {
-                    mElementName = cmNodeProgram;
-                    Counter = 1;
+                    Keyword = cmNodeProgram;
+                    Slot = 1;
                     bResult = true;
                 }
                 else if (ElementName.IndexOf(cmNodeDay, StringComparison.Ordinal) != -1)
                 {
-                    mElementName = cmNodeDay;
-                    Counter = 2;
+                    Keyword = cmNodeDay;
+                    Slot = 2;
                     bResult = true;
                 }
                 else if (ElementName.IndexOf(cmNodeStep, StringComparison.Ordinal) != -1)
                 {
-                    mElementName = cmNodeStep;
-                    Counter = 3;
+                    Keyword = cmNodeStep;
+                    Slot = 3;
                     bResult = true;
                 }
 
                 if (bResult)
-                    byte.TryParse(ElementName.Substring(mElementName.Length), out AddressAray[Counter]);
+                    byte.TryParse(ElementName.Substring(Keyword.Length), out AddressAray[Slot]);
             }
             catch
             {
