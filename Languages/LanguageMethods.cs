@@ -208,31 +208,31 @@ namespace HomeControl.Languages
 
             // Only the first empty entry of each table is recorded, and a later table's finding
             // overwrites an earlier one, so at most one empty key is reported.
-            foreach (DictionaryEntry _hfce in slovnik_CZ)
+            foreach (DictionaryEntry entry in slovnik_CZ)
             {
                 // A null value would throw here instead of being reported.
-                if (_hfce.Value.ToString().Length == 0)
+                if (entry.Value.ToString().Length == 0)
                 {
                     sChyba = "KLÍČ NEOBSAHUJE ŽÁDNÝ TEXT.....\r\n";
-                    sChyba += string.Format("CZECH key={0}\r\n", _hfce.Key);
+                    sChyba += string.Format("CZECH key={0}\r\n", entry.Key);
                     break;
                 }
             }
-            foreach (DictionaryEntry _hfce in slovnik_DE)
+            foreach (DictionaryEntry entry in slovnik_DE)
             {
-                if (_hfce.Value.ToString().Length == 0)
+                if (entry.Value.ToString().Length == 0)
                 {
                     sChyba = "KLÍČ NEOBSAHUJE ŽÁDNÝ TEXT.....\r\n";
-                    sChyba += string.Format("GERMAN key={0}\r\n", _hfce.Key);
+                    sChyba += string.Format("GERMAN key={0}\r\n", entry.Key);
                     break;
                 }
             }
-            foreach (DictionaryEntry _hfce in slovnik_EN)
+            foreach (DictionaryEntry entry in slovnik_EN)
             {
-                if (_hfce.Value.ToString().Length == 0)
+                if (entry.Value.ToString().Length == 0)
                 {
                     sChyba = "KLÍČ NEOBSAHUJE ŽÁDNÝ TEXT.....\r\n";
-                    sChyba += string.Format("ENGLISH key={0}\r\n", _hfce.Key);
+                    sChyba += string.Format("ENGLISH key={0}\r\n", entry.Key);
                     break;
                 }
             }
@@ -337,23 +337,23 @@ namespace HomeControl.Languages
             DictionaryEntry[] SlovnikSlave, string JmenoMaster, string JmenoSlave)
         {
             var s = string.Empty;
-            foreach (DictionaryEntry _hfce in SlovniMaster)
+            foreach (DictionaryEntry entry in SlovniMaster)
             {
                 // These empty-value scans repeat the checks in CheckDictionary; the missing-key
                 // result below overwrites them when a key is missing.
-                if (_hfce.Value.ToString().Length == 0)
+                if (entry.Value.ToString().Length == 0)
                 {
                     s = "KLÍČ NEOBSAHUJE ŽÁDNÝ TEXT.....\r\n";
-                    s += JmenoMaster + " key=" + _hfce.Key + "\r\n";
+                    s += JmenoMaster + " key=" + entry.Key + "\r\n";
                     break;
                 }
             }
-            foreach (DictionaryEntry _hfce in SlovnikSlave)
+            foreach (DictionaryEntry entry in SlovnikSlave)
             {
-                if (_hfce.Value.ToString().Length == 0)
+                if (entry.Value.ToString().Length == 0)
                 {
                     s = "KLÍČ NEOBSAHUJE ŽÁDNÝ TEXT.....\r\n";
-                    s += JmenoSlave + " key=" + _hfce.Key + "\r\n";
+                    s += JmenoSlave + " key=" + entry.Key + "\r\n";
                     break;
                 }
             }
@@ -362,11 +362,11 @@ namespace HomeControl.Languages
             // result names B as missing in CZ.
             for (int i = 0; i < SlovniMaster.Length; i++)
             {
-                var _hfce = SlovniMaster[i];
+                var entry = SlovniMaster[i];
                 bool b = false;
                 foreach (DictionaryEntry _itemSlave in SlovnikSlave)
                 {
-                    if (_itemSlave.Key.ToString() == _hfce.Key.ToString())
+                    if (_itemSlave.Key.ToString() == entry.Key.ToString())
                     {
                         b = true;
                         break;
@@ -375,7 +375,7 @@ namespace HomeControl.Languages
                 if (!b)
                 {
                     s = "V " + JmenoSlave + " CHYBÍ KLÍČ : " +
-                        _hfce.Key.ToString();
+                        entry.Key.ToString();
                     break;
                 }
             }
