@@ -24,8 +24,8 @@ namespace HomeControl.DataItems
         }
     }
     /// <summary>
-    /// CjNames is indexed by CentralUnitType: index 0 pairs with type 0 (PH+) and index 1 with type
-    /// 1 (PH-), so reordering the list swaps the names CentralUnit.Name reports.
+    /// CjNames is indexed by Typ_CJ: index 0 pairs with type 0 (PH+) and index 1 with type
+    /// 1 (PH-), so reordering the list swaps the names CJ.Name reports.
     /// </summary>
     public class DataItemDefinitions
     {
@@ -184,7 +184,7 @@ namespace HomeControl.DataItems
         }
 
         /// <summary>
-        /// Notifies on every assignment, even when the value is unchanged, unlike the CentralUnit
+        /// Notifies on every assignment, even when the value is unchanged, unlike the CJ
         /// setters.
         /// </summary>
         public decimal ActTemp
@@ -357,7 +357,7 @@ namespace HomeControl.DataItems
     }
 
     /// <summary>
-    /// Same pattern as Thermostat: static event, shallow Clone that shares Properties, and
+    /// Same pattern as Ts: static event, shallow Clone that shares Properties, and
     /// notification on every set of the notifying properties.
     /// </summary>
     public class Hd : ICloneable
@@ -623,7 +623,7 @@ namespace HomeControl.DataItems
         public bool SaveModuleStaticDataToFile { get; set; }
 
         /// <summary>
-        /// CentralUnitType can be changed only through this method, which keeps Relay.Enable in
+        /// Typ_CJ can be changed only through this method, which keeps PK.Enable in
         /// step with it: type 0 enables the relay module and any other value disables it.
         /// </summary>
         public void UpdateCjType(byte Type)
@@ -657,7 +657,7 @@ namespace HomeControl.DataItems
         }
 
         /// <summary>
-        /// Any CentralUnitType other than 0 or 1 maps to UNDEFINED.
+        /// Any Typ_CJ other than 0 or 1 maps to UNDEFINED.
         /// </summary>
         public Enumerace.EnumCjTypeName CjType
         {

@@ -67,7 +67,7 @@ namespace HomeControl.DataItems
         }
 
         /// <summary>
-        /// The numbers match CentralUnitType, and CentralUnit.CjType converts one to the other.
+        /// The numbers match Typ_CJ, and CJ.CjType converts one to the other.
         /// </summary>
         public enum EnumCjTypeName : int
         {
@@ -90,7 +90,7 @@ namespace HomeControl.DataItems
         }
 
         /// <summary>
-        /// Typ_CJ matches the literal string raised by CentralUnit.CentralUnitType.
+        /// Typ_CJ matches the literal string raised by CJ.Typ_CJ.
         /// </summary>
         public enum EnumCjProperties : int
         {
